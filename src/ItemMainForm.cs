@@ -1660,9 +1660,8 @@ namespace Item_db_read
 		private void checkBox6_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-				// Unlike the other Enter handlers, this one does not set sakiyomi, so an arm
-				// toggle is applied only when focus already came with sakiyomi set.
 				ApplicationLine();
+				sakiyomi = true;
 				check6 = true;
 			}
 		}
