@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Item_db_read
@@ -8,9 +9,10 @@ namespace Item_db_read
         public Version()
         {
             this.InitializeComponent();
-            // Both values come from the built assembly, so the dialog shows the build that runs.
-            nameLabel.Text = Application.ProductName;
-            versionLabel.Text = "Version " + Application.ProductVersion;
+            // Both values come from the program's own assembly, so the dialog shows the build that runs.
+            AssemblyName assembly = typeof(Version).Assembly.GetName();
+            nameLabel.Text = assembly.Name;
+            versionLabel.Text = "Version " + assembly.Version;
         }
 
         private void okButton_Click(object sender, EventArgs e)
