@@ -7,6 +7,7 @@ namespace Item_db_read
     {
         private TextBox jobTextBox;
         private Boolean textChanged;
+        private int noBoxBits;
 
         /// <summary>
         /// Keeps the editor's text box so the accept button can write the result back into it; the
@@ -143,12 +144,12 @@ namespace Item_db_read
         /// <summary>
         /// Adds one power-of-two bit per checked class, so every combination gives a different sum.
         /// For example, Swordman + Knight + Crusader = 2 + 128 + 16384 = 16514. The bits 8192,
-        /// 2097152, 4194304 and 67108864 belong to no checkbox here, so this sum never includes
-        /// them.
+        /// 2097152, 4194304 and 67108864 belong to no checkbox here; those of the opened value are
+        /// kept in the sum as they were.
         /// </summary>
         void TextBox_Substition(object sender, EventArgs e)
         {
-            int calculationResultInteger = 0;
+            int calculationResultInteger = noBoxBits;
 
             if (noviceCheckBox.Checked == true)
                 calculationResultInteger += 1;
@@ -302,6 +303,10 @@ namespace Item_db_read
                     firstJob_specialJobCheckBox.Checked = true;
                 else
                 {
+                    // Bits with no class box (the sum of every box is the all-classes preset) are
+                    // set aside first, or they would pass the ">=" tests of the boxes below them.
+                    noBoxBits = bookMark & ~1000333311;
+                    bookMark -= noBoxBits;
 
                     // The bits are tested from the highest down. Each subtraction leaves only
                     // lower bits, so every following ">=" test sees just its own bit and the ones

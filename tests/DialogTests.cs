@@ -149,12 +149,18 @@ namespace Item_db_read.Tests
             Ui.Run((dialogs, dir) =>
             {
                 var editor = new Editor();
-                editor.Open(dialogs, Ui.Write(dir, "item_db.txt", Ui.Knife));
+                string strayBit = Ui.Knife.Replace(",16514,", ",24706,");
+                editor.Open(dialogs, Ui.Write(dir, "item_db.txt", Ui.Knife, strayBit));
                 editor.Select(0);
-                string[] ticked = null;
+                string[] ticked = null, tickedWithStrayBit = null;
                 dialogs.Answer(new Action<Form>(form =>
                 {
                     ticked = Ticked(form);
+                    Ui.Find<CheckBox>(form, "noviceCheckBox").Checked = true;
+                    Ui.Find<Button>(form, "acceptButton").PerformClick();
+                }), new Action<Form>(form =>
+                {
+                    tickedWithStrayBit = Ticked(form);
                     Ui.Find<CheckBox>(form, "noviceCheckBox").Checked = true;
                     Ui.Find<Button>(form, "acceptButton").PerformClick();
                 }));
@@ -162,6 +168,10 @@ namespace Item_db_read.Tests
                 Assert.Equal(new[] { "swordManCheckBox", "knightCheckBox", "crusaderCheckBox" }, ticked);
                 Assert.Equal("16515", editor.Find<TextBox>("jobLimitTextBox").Text);
                 Assert.Equal(Ui.Knife.Replace(",16514,", ",16515,"), editor.Row(0));
+                editor.Select(1);
+                editor.Find<Button>("jobSelectButton").PerformClick();
+                Assert.Equal(new[] { "swordManCheckBox", "knightCheckBox", "crusaderCheckBox" }, tickedWithStrayBit);
+                Assert.Equal(Ui.Knife.Replace(",16514,", ",24707,"), editor.Row(1));
             });
         }
 
