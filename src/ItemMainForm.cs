@@ -132,8 +132,8 @@ namespace Item_db_read
 		private bool itemdb2LoadDone = false;//item_db2が読み込みされたらtrueになる変数
 		public bool job_text_change = false;
 		public static bool IsNumeric(string stTarget) {
-			double result;
-			return Double.TryParse(stTarget,System.Globalization.NumberStyles.Any,null,out result);
+			int result;
+			return Int32.TryParse(stTarget,out result);
 		}
 
 		private System.Windows.Forms.MenuStrip mainMenuStrip;
@@ -144,6 +144,7 @@ namespace Item_db_read
 		private System.Windows.Forms.ToolStripMenuItem itemdb2txtSabeOnlyToolStripMenuItem;
 
 		private bool sakiyomi = false;
+		private int equipNoBoxBits = 0;//Locのうちチェックボックスのないビット(衣装など)を書き戻すために控えておく
 		private bool noautoread = false;//オプションの初期値のためのbool型変数
 		private bool flag_test = false;//武器/防具の部分を連続書き換えする際に書き換え途中でも値を変更して値の整合性が取れないエラーをスルーするために 
 		private bool check1 = false;//previous=keyDownを使わないで済むようにするための変数
@@ -184,6 +185,7 @@ namespace Item_db_read
 						textLoadCheck = true;
 						//開くときにitemdbListBoxを空にしておく
 						itemdbListBox.Items.Clear();
+						undoLine = null;
 						//読み込み制限解除
 						jobSelectButton.Enabled = true;
 						//ストリーム単体でも読犯地化けするのでエンコードを指定する
@@ -230,8 +232,8 @@ namespace Item_db_read
 			if(listBox1SelectedIndexChangedEventHappen) {
 				//Listの選択位置の場所を保存しておく
 				if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem.ToString().Split(',').Length >= 20) {
-					// Remembers which row the text view belongs to, so that edits made in
-					// textViewTextBox go back to this row even after the selection moves.
+					// Marks that a readable row has been shown. Edits made in textViewTextBox go to
+					// the row selected at the time, which may be a blank or unreadable one.
 					SELECTEDINDEXPATH = itemdbListBox.SelectedIndex;
 					ErrorLabel.Text = string.Empty;
 					//選んだ文を変数に控える
@@ -338,8 +340,10 @@ namespace Item_db_read
 							// Decodes the location bitmask from the highest bit down, subtracting
 							// each bit it finds. For example, 33026 = 32768 + 256 + 2 checks
 							// arrow, head top and right hand. The comparisons depend on this
-							// descending order. Bits 10 to 14 have no box, so a value that
-							// contains them is read as the next bits below.
+							// descending order. Bits 10 to 14 and those above 15 have no box; they
+							// are set aside first and written back as they were.
+							equipNoBoxBits = b & ~((0x1 << 15) | 0x3FF);
+							b -= equipNoBoxBits;
 							if(b >= (0x1 << 15)) { allowCheckBox.Checked = true;b -= (0x1 << 15); }
 							if(b >= (0x1 << 9)) { headMidCheckBox.Checked = true;b -= (0x1 << 9); }//新ID体系
 							if(b >= (0x1 << 8)) { headTopCheckBox.Checked = true;b -= (0x1 << 8); }
@@ -357,6 +361,7 @@ namespace Item_db_read
 							// An empty location field is normal for non-equipment items and raises
 							// no message. Only text that is not numeric is reported.
 							if(q[13] != "") ErrorLabel.Text = "Locの記述が数字でないため無視されています";
+							equipNoBoxBits = 0;
 						}
 					flag_test = false;
 					}
@@ -409,6 +414,7 @@ namespace Item_db_read
 					ErrorLabel.Text = string.Empty;
 					itemIDTextBox.Text = eNameTextBox.Text = jNameTextBox.Text = jobLimitTextBox.Text = priceTextBox.Text = textViewTextBox.Text = sellCheckTextBox.Text = atkTextBox.Text = slotTextBox.Text = weightTextBox.Text = defTextBox.Text = rangeTextBox.Text = weaponLvTextBox.Text = equipEnableLvTextBox.Text = redineEnableTextBox.Text = viewValueTextBox.Text = equipTextBox.Text = useScriptTextBox.Text = "";
 					headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
+					equipNoBoxBits = 0;
 					typeSelectComboBox.SelectedIndex = 10;
 					genderComboBox.SelectedIndex = 3;
 					// A blank row is not reported as an error, so a newly inserted empty line
@@ -424,7 +430,7 @@ namespace Item_db_read
 				//再生スレッドを無効化
 				listBox1SelectedIndexChangedEventHappen = false;
 				//リストボックスの行の内容を書き換える
-				itemdbListBox.Items[SELECTEDINDEXPATH] = textViewTextBox.Text;
+				itemdbListBox.Items[itemdbListBox.SelectedIndex] = textViewTextBox.Text;
 				//選択した文字列を変数に控える
 				kugiri = textViewTextBox.Text;
 				//先ほどのユーザーが書き換えた変数を,区切りでばらして0番目の配列を削除した部分を配列に用意
@@ -505,6 +511,8 @@ namespace Item_db_read
 							//この辺りはうまく動くのか心配な部分だらけです・・・
 							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 							int b = Convert.ToInt32(arr[13]);
+							equipNoBoxBits = b & ~((0x1 << 15) | 0x3FF);
+							b -= equipNoBoxBits;
 							if(b >= (0x1 << 15)) { allowCheckBox.Checked = true;b -= (0x1 << 15); }
 							if(b >= (0x1 << 9)) { headMidCheckBox.Checked = true;b -= (0x1 << 9); }
 							if(b >= (0x1 << 8)) { headTopCheckBox.Checked = true;b -= (0x1 << 8); }
@@ -520,6 +528,7 @@ namespace Item_db_read
 							//問題（持ち物防具の類では宣言をいれてないとエラーの可能性あり
 							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 							if(arr[13] != "") ErrorLabel.Text = "Locの記述が数字でないため無視されています";
+							equipNoBoxBits = 0;
 						}
 						flag_test = false;
 					}
@@ -529,7 +538,7 @@ namespace Item_db_read
 					equipEnableLvTextBox.Text = arr[15];
 					viewValueTextBox.Text = arr[16];
 					redineEnableTextBox.Text = arr[17];
-					if(itemdbListBox.SelectedItem.ToString().Split('{').Length >= 2) {
+					if(itemdbListBox.SelectedItem.ToString().Split('{').Length >= 2 && itemdbListBox.SelectedItem.ToString().IndexOf(",{") != -1) {
 						//使用スクリプトの動作部分
 						int MgStart = itemdbListBox.SelectedItem.ToString().IndexOf(",{");
 						StringBuilder sb = new StringBuilder(itemdbListBox.SelectedItem.ToString().Substring(MgStart));
@@ -541,7 +550,7 @@ namespace Item_db_read
 						useScriptTextBox.Text = "{}";
 					}
 					
-					if(itemdbListBox.SelectedItem.ToString().Split('{').Length >= 3) {
+					if(itemdbListBox.SelectedItem.ToString().Split('{').Length >= 3 && itemdbListBox.SelectedItem.ToString().IndexOf("},{") != -1) {
 						//装備スクリフトの取得部分
 						int MgStart = itemdbListBox.SelectedItem.ToString().IndexOf("},{");
 						StringBuilder sb2 = new StringBuilder(itemdbListBox.SelectedItem.ToString().Substring(MgStart));
@@ -568,10 +577,11 @@ namespace Item_db_read
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void 選択した行の削除ToolStripMenuItem_Click(object sender,System.EventArgs e) {
-			// Removes the row entirely, so later rows move up one index. SELECTEDINDEXPATH and
-			// undoIndex are not adjusted here.
+			// Removes the row entirely, so later rows move up one index; the undo step, whose
+			// index no longer fits, is dropped.
 			if(itemdbListBox.SelectedItem != null) {
 				itemdbListBox.Items.RemoveAt(itemdbListBox.SelectedIndex);
+				undoLine = null;
 			}
 		}
 		private void reloadToolStripMenuItem_Click(object sender,System.EventArgs e) {
@@ -582,6 +592,7 @@ namespace Item_db_read
 				if(result == DialogResult.Yes) {
 					//一度行の中をすべて空にして
 					itemdbListBox.Items.Clear();
+					undoLine = null;
 					//開きなおす部分
 					//パス指定できる状態にしておかないとヌル入ることがあるので判定機能を挿入
 					if(filePath != null) {
@@ -609,6 +620,7 @@ namespace Item_db_read
 				// Inserts the empty row above the selection, because Insert places it at the
 				// selected index and moves the selected line down.
 				itemdbListBox.Items.Insert(itemdbListBox.SelectedIndex,"");
+				undoLine = null;
 			}
 		}
 		#endregion
@@ -827,13 +839,17 @@ namespace Item_db_read
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void Form1_FormClosing(object sender,System.Windows.Forms.FormClosingEventArgs e) {
-			// saveFlag is set only by rebuilding a line, by the job dialog or by adding lines.
-			// Opening or saving a file does not clear it.
+			// saveFlag is set by rebuilding a line, by the job dialog, by adding lines and by an
+			// overwrite save that fails or is cancelled. Opening or saving a file does not clear it.
 			if(saveFlag) {
 				DialogResult result = MessageBox.Show("item_db/item_db2の内容が片方または両方変更されています。両方とも保存を行ってから終了しますか？","item_db editor",MessageBoxButtons.YesNoCancel,MessageBoxIcon.Question);
 				if(result == DialogResult.Yes) {
 					//あらゆる場合の保存を網羅するために上書き保存イベントから挿入
+					// The save sets saveFlag again when it fails or is cancelled, and then the
+					// window stays open with the edits.
+					saveFlag = false;
 					resaveToolStripMenuItem_Click(null,EventArgs.Empty);
+					e.Cancel = saveFlag;
 				} else if(result == DialogResult.Cancel) {
 						e.Cancel = true;
 					}
@@ -877,9 +893,10 @@ namespace Item_db_read
 							st.Dispose();
 						}
 						this.Text = filePath+" - Item db edit";
-					}
+					} else saveFlag = true;
 				}
 			} catch(Exception ex) {
+					saveFlag = true;
 					MessageBox.Show("item_db.txtの保存が正常に実行できませんでした","例外処理",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					MessageBox.Show("お手数ですが、暇があれば次のエラー内容をBlogのコメントに書いてください。お願いします。","",MessageBoxButtons.OK,MessageBoxIcon.Information);
 					MessageBox.Show("エラー内容："+ex.GetType().ToString(),"Excaption",MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -920,6 +937,7 @@ namespace Item_db_read
 						resave2.Dispose();					
 				}
 				} catch(Exception ex) {
+					saveFlag = true;
 					MessageBox.Show("item_db2.txtの保存が正常に実行できませんでした","例外処理",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					MessageBox.Show("お手数ですが、暇があれば次のエラー内容をBlogのコメントに書いてください。お願いします。","",MessageBoxButtons.OK,MessageBoxIcon.Information);
 					MessageBox.Show("エラー内容："+ex.GetType().ToString(),"Excaption",MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -941,8 +959,9 @@ namespace Item_db_read
 		/// </summary>
 		private void ApplicationLine(object sender,System.EventArgs e) {
 			// Rebuilds the selected row from the inputs without recording undo. This overload is
-			// hooked to jobLimitTextBox only while the job dialog is open.
-			if(itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem != null) {
+			// hooked to jobLimitTextBox only while the job dialog is open. A row that could not be
+			// read into the inputs is left as it is; a blank row is built from them.
+			if(itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem != null && (itemdbListBox.SelectedItem.ToString() == "" || itemdbListBox.SelectedItem.ToString().Split(',').Length >= 20)) {
 
 				//必要な値を取ってくる
 				int int1 = itemdbListBox.SelectedIndex;
@@ -1008,7 +1027,7 @@ namespace Item_db_read
 				string equipPlace = "";
 				//装備箇所のチェックボックスをビット演算して計算値を取る場所
 				//ここから
-				int equip = 0;
+				int equip = equipNoBoxBits;
 				if(headTopCheckBox.Checked)equip += (0x1 << 8);
 				if(headMidCheckBox.Checked)equip += (0x1 << 9);//2013年までの旧システムでは0b1 << 12
 				if(headBottomCheckBox.Checked)equip += (0x1 << 0);//2013年までの旧システムでは0b1 << 18
@@ -1061,9 +1080,10 @@ namespace Item_db_read
 				}
 				else
 				{
-					//ただし、どちらかが空欄ならばitemclassのままでリストボックスに書き込みしてequipとuseを空欄書き込みにしておく。
-					itemdbListBox.Items[itemdbListBox.SelectedIndex] = line+",{},{}";
-					equipTextBox.Text = useScriptTextBox.Text = "{}";
+					//ただし、どちらかが空欄ならば空欄の方だけ{}にしてリストボックスに書き込みしておく。
+					itemdbListBox.Items[itemdbListBox.SelectedIndex] = line+","+(useScriptTextBox.Text != "" ? useScriptTextBox.Text : "{}")+","+(equipTextBox.Text != "" ? equipTextBox.Text : "{}");
+					if(useScriptTextBox.Text == "") useScriptTextBox.Text = "{}";
+					if(equipTextBox.Text == "") equipTextBox.Text = "{}";
 				}
 
 				//予見可能テキストボックスの再書き換えを行うために前にとっておいた宣墓場所で書き換えましょう
@@ -1089,7 +1109,7 @@ namespace Item_db_read
 			// Search can replace lines, and those changes must not be recorded as undo or rebuilt
 			// from inputs that still show an older line.
 			if(search != null && search.SearchingNow) return;//検索動作中に置換を実装したため 検索動作中はundoを無効化するようにしておく
-			if(itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem != null) {
+			if(itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem != null && (itemdbListBox.SelectedItem.ToString() == "" || itemdbListBox.SelectedItem.ToString().Split(',').Length >= 20)) {
 				//undoの値を１つ有効にしておく
 				undoToolStripMenuItem.Enabled = true;
 				//undoのための情報保存を行っておきます
@@ -1155,7 +1175,7 @@ namespace Item_db_read
 				string equipPlace = "";
 				//装備箇所のチェックボックスをビット演算して計算値を取る場所
 				//ここから
-				int equip = 0;
+				int equip = equipNoBoxBits;
 				if(headTopCheckBox.Checked)equip += (0x1 << 8);
 				if(headMidCheckBox.Checked)equip += (0x1 << 9);//2013年までの旧システムでは0b1 << 12
 				if(headBottomCheckBox.Checked)equip += (0x1 << 0);//2013年までの旧システムでは0b1 << 18
@@ -1208,9 +1228,10 @@ namespace Item_db_read
 				}
 				else
 				{
-					//ただし、どちらかが空欄ならばitemclassのままでリストボックスに書き込みしてequipとuseを空欄書き込みにしておく。
-					itemdbListBox.Items[itemdbListBox.SelectedIndex] = line+",{},{}";
-					equipTextBox.Text = useScriptTextBox.Text = "{}";
+					//ただし、どちらかが空欄ならば空欄の方だけ{}にしてリストボックスに書き込みしておく。
+					itemdbListBox.Items[itemdbListBox.SelectedIndex] = line+","+(useScriptTextBox.Text != "" ? useScriptTextBox.Text : "{}")+","+(equipTextBox.Text != "" ? equipTextBox.Text : "{}");
+					if(useScriptTextBox.Text == "") useScriptTextBox.Text = "{}";
+					if(equipTextBox.Text == "") equipTextBox.Text = "{}";
 				}
 
 				//予見可能テキストボックスの再書き換えを行うために前にとっておいた宣墓場所で書き換えましょう
@@ -1931,6 +1952,7 @@ namespace Item_db_read
 		private void toolStripMenuItem2_Click(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				itemdbListBox.Items.RemoveAt(itemdbListBox.SelectedIndex);
+				undoLine = null;
 			}
 		}
 		/// <summary>
@@ -1941,6 +1963,7 @@ namespace Item_db_read
 		private void 行追加ToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				itemdbListBox.Items.Insert(itemdbListBox.SelectedIndex,"");
+				undoLine = null;
 			}
 		}
 		#endregion
@@ -1971,7 +1994,8 @@ namespace Item_db_read
 			//Emptyでなかったなら
 			if(undoLine != null) {
 				// Restores the saved line at its saved index. It is a single step, so the menu
-				// item is disabled until the next rebuild records another.
+				// item is disabled until the next rebuild records another. Deleting, inserting or
+				// reading rows drops the step, since its index may then name another row.
 				itemdbListBox.Items[undoIndex] = undoLine;
 			}
 			undoToolStripMenuItem.Enabled = false;
@@ -2033,8 +2057,12 @@ namespace Item_db_read
 			mob_db_edit.AddLines al = new mob_db_edit.AddLines(itemdbListBox);
 			al.ShowDialog();
 			// The dialog reports through AddLinesInsert whether it inserted any lines, and only
-			// then is the file marked as changed.
-			if(al.AddLinesInsert) saveFlag = true;
+			// then is the file marked as changed and the undo step, whose row may have moved,
+			// dropped.
+			if(al.AddLinesInsert) {
+				saveFlag = true;
+				undoLine = null;
+			}
 
 		}
 		/// <summary>
@@ -2123,11 +2151,12 @@ namespace Item_db_read
 					ofd.Filter = "テキストファイル (*.txt)|*.txt|すべてのファイル (*.*)|*.*";
 					ofd.InitialDirectory = appDirectory;
 					if(ofd.ShowDialog() == DialogResult.OK) {
-						// The collection is not cleared first, so opening a second file appends
-						// its lines after those already loaded.
+						// The lines read before are dropped once the new file is open, so they are
+						// replaced rather than appended to.
 						itemdb2FilePath = ofd.FileName;
 						//StringCollectionの読込動作()
 						using(StreamReader sr = new StreamReader(ofd.FileName,Encoding.GetEncoding("Shift-JIS"))) {
+							itemdb2Collection.Clear();
 							while(sr.Peek() > -1) {
 								itemdb2Collection.Add(sr.ReadLine());
 							}

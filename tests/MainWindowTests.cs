@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,6 +78,9 @@ namespace Item_db_read.Tests
                 Assert.Equal(new[] { Ui.Knife, Ui.Orange }, lines);
                 Assert.True(editor.Find<Button>("itemdb2SettingButton").Enabled);
                 Assert.True(editor.MenuItem("itemdb2txtSabeOnlyToolStripMenuItem").Enabled);
+                dialogs.Answer(Ui.Write(dir, "other_db2.txt", Ui.Potion));
+                editor.Click("openItemdb2ToolStripMenuItem");
+                Assert.Equal(new[] { Ui.Potion }, Ui.Field<StringCollection>(editor.Form, "itemdb2Collection").Cast<string>());
             });
         }
 
@@ -178,9 +182,16 @@ namespace Item_db_read.Tests
                 editor.Click("exitToolStripMenuItem");
                 Assert.True(editor.Form.Visible);
                 Assert.Equal(new[] { Ui.Knife }, Ui.Read(path));
+                using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    dialogs.Answer(DialogResult.Yes, DialogResult.OK, DialogResult.OK, DialogResult.OK);
+                    editor.Click("exitToolStripMenuItem");
+                }
+                Assert.StartsWith("例外処理", dialogs.Seen[3]);
+                Assert.True(editor.Form.Visible);
                 dialogs.Answer(DialogResult.Yes);
                 editor.Click("exitToolStripMenuItem");
-                Assert.StartsWith("item_db editor", dialogs.Seen[2]);
+                Assert.StartsWith("item_db editor", dialogs.Seen[6]);
                 Assert.False(editor.Form.Visible);
                 Assert.Equal(new[] { Ui.Knife.Replace(",4,50,", ",4,60,") }, Ui.Read(path));
             });
@@ -220,10 +231,14 @@ namespace Item_db_read.Tests
                 editor.Select(1);
                 Assert.Equal("エラー：記述形式が正しくないため読み込めません", error.Text);
                 Assert.Equal("", editor.Find<TextBox>("itemIDTextBox").Text);
+                Ui.Focus(editor.Find<TextBox>("priceTextBox"));
+                Assert.Equal("1202,Cutter", editor.Row(1));
                 editor.Select(2);
                 Assert.Equal("", error.Text);
                 Assert.Equal("", editor.Find<TextBox>("priceTextBox").Text);
                 Assert.Equal("--", editor.Find<ComboBox>("typeSelectComboBox").Text);
+                editor.Type("itemIDTextBox", "1203");
+                Assert.StartsWith("1203,,,1,", editor.Row(2));
                 editor.Select(3);
                 Assert.Equal("Locの記述が数字でないため無視されています", error.Text);
                 Assert.Empty(editor.TickedLocations());
@@ -245,6 +260,9 @@ namespace Item_db_read.Tests
                 Ui.Focus(editor.Find<ComboBox>("genderComboBox"));
                 editor.Find<ComboBox>("genderComboBox").SelectedIndex = 2;
                 Assert.Equal(knife60.Replace(",16514,2,", ",16514,1,"), editor.Row(1));
+                editor.Select(0);
+                editor.Type("equipTextBox", "");
+                Assert.Equal(Ui.Potion, editor.Row(0));
             });
         }
 
@@ -271,8 +289,9 @@ namespace Item_db_read.Tests
             {
                 string arrow = "1750,Arrow,矢,10,1,,1,25,,,,1000333311,0,33026,,1,,,{ bonus bStr,1; },{ bonus bAgi,2; }";
                 string unknownType = Ui.Knife.Replace(",ナイフ,4,", ",ナイフ,9,").Replace(",16514,2,2,", ",16514,,2,");
+                string costume = "19500,Costume,衣装,5,20,10,100,,0,,0,1000333311,2,1024,,1,1,1,{},{}";
                 var editor = new Editor();
-                editor.Open(dialogs, Ui.Write(dir, "item_db.txt", arrow, unknownType));
+                editor.Open(dialogs, Ui.Write(dir, "item_db.txt", arrow, unknownType, costume));
                 editor.Select(0);
                 Assert.Equal("10:(矢・弾丸・クナイ)", editor.Find<ComboBox>("typeSelectComboBox").Text);
                 Assert.Equal("男用", editor.Find<ComboBox>("genderComboBox").Text);
@@ -285,6 +304,10 @@ namespace Item_db_read.Tests
                 Assert.Equal("--", editor.Find<ComboBox>("genderComboBox").Text);
                 Ui.Focus(editor.Find<TextBox>("eNameTextBox"));
                 Assert.Equal(Ui.Knife.Replace(",16514,2,2,", ",16514,,2,").Replace(",ナイフ,4,", ",ナイフ,1,"), editor.Row(1));
+                editor.Select(2);
+                Assert.Empty(editor.TickedLocations());
+                Ui.Focus(editor.Find<TextBox>("eNameTextBox"));
+                Assert.Equal(costume, editor.Row(2));
             });
         }
 
@@ -316,7 +339,7 @@ namespace Item_db_read.Tests
             Ui.Run((dialogs, dir) =>
             {
                 var editor = new Editor();
-                editor.Open(dialogs, Ui.Write(dir, "item_db.txt", Ui.Potion, Ui.Knife));
+                editor.Open(dialogs, Ui.Write(dir, "item_db.txt", Ui.Potion, Ui.Knife, ""));
                 editor.Select(1);
                 string edited = Ui.Knife.Replace(",4,50,", ",5,99,").Replace("{},{}", "{ a; },{ b; }");
                 editor.Type("textViewTextBox", edited);
@@ -325,6 +348,15 @@ namespace Item_db_read.Tests
                 Assert.Equal("5:(防具)", editor.Find<ComboBox>("typeSelectComboBox").Text);
                 Assert.Equal("{ a; }", editor.Find<TextBox>("useScriptTextBox").Text);
                 Assert.Equal("{ b; }", editor.Find<TextBox>("equipTextBox").Text);
+                editor.Select(0);
+                string oneComma = Ui.Potion.Replace("},{", "}{"), noComma = oneComma.Replace(",{", "{");
+                editor.Type("textViewTextBox", oneComma);
+                editor.Type("textViewTextBox", noComma);
+                Assert.Equal(noComma, editor.Row(0));
+                editor.Select(2);
+                Assert.Equal("", editor.Find<TextBox>("itemIDTextBox").Text);
+                editor.Type("textViewTextBox", "x");
+                Assert.Equal(new[] { noComma, edited, "x" }, editor.Rows());
             });
         }
 
@@ -340,6 +372,10 @@ namespace Item_db_read.Tests
                 editor.Click("undoToolStripMenuItem");
                 Assert.Equal(Ui.Knife, editor.Row(0));
                 Assert.False(editor.MenuItem("undoToolStripMenuItem").Enabled);
+                editor.Type("priceTextBox", "70");
+                editor.Click("addLineToolStripMenuItem");
+                editor.Click("undoToolStripMenuItem");
+                Assert.Equal(new[] { "", Ui.Knife.Replace(",4,50,", ",4,70,") }, editor.Rows());
             });
         }
 
