@@ -226,7 +226,7 @@ namespace Item_db_read
 			// TextChanged handler is muted here to keep it from writing that text back into the
 			// list. It is switched back on at the end of the method.
 			textBox6SelectedIndexChangedEventHappen = false;
-			// Checked so that ApplicationLine and textBox6_TextChanged can rewrite the selected
+			// Checked so that ApplicationLine and textViewTextBox_TextChanged can rewrite the selected
 			// line without this handler parsing it again and overwriting the inputs partway
 			// through an edit.
 			if(listBox1SelectedIndexChangedEventHappen) {
@@ -424,7 +424,7 @@ namespace Item_db_read
 			}
 			textBox6SelectedIndexChangedEventHappen = true;
 		}
-		private void textBox6_TextChanged(object sender,System.EventArgs e) {
+		private void textViewTextBox_TextChanged(object sender,System.EventArgs e) {
 			//テキスト表示部分で書き換えたときにも
 			if(textBox6SelectedIndexChangedEventHappen && SELECTEDINDEXPATH != -1 && itemdbListBox.SelectedIndex != -1) {
 				//再生スレッドを無効化
@@ -627,7 +627,7 @@ namespace Item_db_read
 
 
 		#region 保存する場所
-		private void newsaveToolStripMenuItem_Click(object sender,System.EventArgs e) {
+		private void newSaveToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			//まずは名前を付けて保存であるitem_db.txtの保存から
 			try {
 				// The two files are handled as separate steps. Cancelling or failing on
@@ -731,7 +731,7 @@ namespace Item_db_read
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void Form1_Load(object sender,System.EventArgs e) {
+		private void ItemMainForm_Load(object sender,System.EventArgs e) {
 			// Receives the parsed itemdb2AutoRead value. When parsing fails it stays false, which
 			// counts as "do not auto-read".
 			bool itemdb2AutoRead = false;
@@ -838,7 +838,7 @@ namespace Item_db_read
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void Form1_FormClosing(object sender,System.Windows.Forms.FormClosingEventArgs e) {
+		private void ItemMainForm_FormClosing(object sender,System.Windows.Forms.FormClosingEventArgs e) {
 			// saveFlag is set by rebuilding a line, by the job dialog, by adding lines and by an
 			// overwrite save that fails or is cancelled. Opening or saving a file does not clear it.
 			if(saveFlag) {
@@ -1255,7 +1255,7 @@ namespace Item_db_read
 		/// 各テキストボックスのenter/leaveから上美津滑るイベントです
 		/// </summary>
 
-		private void textBox1_TextChanged(object sender,System.EventArgs e) {
+		private void itemIDTextBox_TextChanged(object sender,System.EventArgs e) {
 			// sakiyomi is true only while an input has focus, so the TextChanged events raised
 			// when the selection handler fills the boxes do not rebuild the line.
 			if(sakiyomi) {
@@ -1271,7 +1271,7 @@ namespace Item_db_read
 				ApplicationLine();
 			}
 		}
-		private void textBox1_Enter(object sender,System.EventArgs e) {
+		private void itemIDTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				//白紙化貼り付け機能対策 2012/0522
 				words_hozon = itemIDTextBox.Text;
@@ -1282,146 +1282,146 @@ namespace Item_db_read
 				sakiyomi = true;
 			}
 		}
-		private void textBox1_Leave(object sender,System.EventArgs e) {
+		private void itemIDTextBox_Leave(object sender,System.EventArgs e) {
 			// Each Leave clears sakiyomi so that refills made while this box is not focused are
 			// not taken as edits.
 			sakiyomi = false;
 		}
-		private void textBox2_TextChanged(object sender,System.EventArgs e) {
+		private void eNameTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi)
 				ApplicationLine();
 		}
-		private void textBox2_Leave(object sender,System.EventArgs e) {
+		private void eNameTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox2_Enter(object sender,System.EventArgs e) {
+		private void eNameTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox3_Leave(object sender,System.EventArgs e) {
+		private void jNameTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox5_Leave(object sender,System.EventArgs e) {
+		private void priceTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox7_Leave(object sender,System.EventArgs e) {
+		private void sellCheckTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox4_Leave(object sender,System.EventArgs e) {
+		private void jobLimitTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox10_Leave(object sender,System.EventArgs e) {
+		private void weightTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox14_Leave(object sender,System.EventArgs e) {
+		private void equipEnableLvTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox8_Leave(object sender,System.EventArgs e) {
+		private void atkTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox11_Leave(object sender,System.EventArgs e) {
+		private void defTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox12_Leave(object sender,System.EventArgs e) {
+		private void rangeTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox9_Leave(object sender,System.EventArgs e) {
+		private void slotTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox13_Leave(object sender,System.EventArgs e) {
+		private void weaponLvTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox15_Leave(object sender,System.EventArgs e) {
+		private void redineEnableTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox16_Leave(object sender,System.EventArgs e) {
+		private void viewValueTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
 		private void textBox19_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox18_Leave(object sender,System.EventArgs e) {
+		private void useScriptTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void textBox17_Leave(object sender,System.EventArgs e) {
+		private void equipTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
 		//Enterイベントだけでやった内容も保存できるようにしておく
-		private void textBox3_Enter(object sender,System.EventArgs e) {
+		private void jNameTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox5_Enter(object sender,System.EventArgs e) {
+		private void priceTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox7_Enter(object sender,System.EventArgs e) {
+		private void sellCheckTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox4_Enter(object sender,System.EventArgs e) {
+		private void jobLimitTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox10_Enter(object sender,System.EventArgs e) {
+		private void weightTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox14_Enter(object sender,System.EventArgs e) {
+		private void equipEnableLvTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox8_Enter(object sender,System.EventArgs e) {
+		private void atkTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox11_Enter(object sender,System.EventArgs e) {
+		private void defTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox12_Enter(object sender,System.EventArgs e) {
+		private void rangeTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox9_Enter(object sender,System.EventArgs e) {
+		private void slotTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox13_Enter(object sender,System.EventArgs e) {
+		private void weaponLvTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox15_Enter(object sender,System.EventArgs e) {
+		private void redineEnableTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox16_Enter(object sender,System.EventArgs e) {
+		private void viewValueTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1434,31 +1434,31 @@ namespace Item_db_read
 				sakiyomi = true;
 			}
 		}
-		private void textBox17_Enter(object sender,System.EventArgs e) {
+		private void equipTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox3_TextChanged(object sender,System.EventArgs e) {
+		private void jNameTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox5_TextChanged(object sender,System.EventArgs e) {
+		private void priceTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox7_TextChanged(object sender,System.EventArgs e) {
+		private void sellCheckTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox4_TextChanged(object sender,System.EventArgs e) {
+		private void jobLimitTextBox_TextChanged(object sender,System.EventArgs e) {
 			// job_text_change lets a change made from outside this form rebuild the line once,
 			// even though the box does not have focus.
 			if(job_text_change == true) {
@@ -1473,55 +1473,55 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void textBox10_TextChanged(object sender,System.EventArgs e) {
+		private void weightTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox14_TextChanged(object sender,System.EventArgs e) {
+		private void equipEnableLvTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox8_TextChanged(object sender,System.EventArgs e) {
+		private void atkTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox11_TextChanged(object sender,System.EventArgs e) {
+		private void defTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox12_TextChanged(object sender,System.EventArgs e) {
+		private void rangeTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox9_TextChanged(object sender,System.EventArgs e) {
+		private void slotTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox13_TextChanged(object sender,System.EventArgs e) {
+		private void weaponLvTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox15_TextChanged(object sender,System.EventArgs e) {
+		private void redineEnableTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void textBox16_TextChanged(object sender,System.EventArgs e) {
+		private void viewValueTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1539,7 +1539,7 @@ namespace Item_db_read
 				sakiyomi = true;
 			}
 		}
-		private void textBox17_TextChanged(object sender,System.EventArgs e) {
+		private void equipTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1566,29 +1566,29 @@ namespace Item_db_read
 		}
 		#endregion
 		#region 編集/リストボックスの内容削除
-		private void toolStripMenuItem1_Click(object sender,System.EventArgs e) {
+		private void delLineItemToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				itemdbListBox.Items[itemdbListBox.SelectedIndex] = string.Empty;
 			}
 		}
 		#endregion
 
-		private void textBox6_Leave(object sender,System.EventArgs e) {
+		private void textViewTextBox_Leave(object sender,System.EventArgs e) {
 
 		}
 
 
-		private void textBox6_Enter(object sender,System.EventArgs e) {
+		private void textViewTextBox_Enter(object sender,System.EventArgs e) {
 
 		}
-		private void comboBox2_SelectedIndexChanged(object sender,System.EventArgs e) {
+		private void genderComboBox_SelectedIndexChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 
 			}
 		}
-		private void comboBox1_SelectedIndexChanged(object sender,System.EventArgs e) {
+		private void typeSelectComboBox_SelectedIndexChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1597,20 +1597,20 @@ namespace Item_db_read
 
 		#region comboboxのイベント
 
-		private void comboBox1_Enter(object sender,System.EventArgs e) {
+		private void typeSelectComboBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void comboBox1_Leave(object sender,System.EventArgs e) {
+		private void typeSelectComboBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
 
-		private void comboBox2_Leave(object sender,System.EventArgs e) {
+		private void genderComboBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void comboBox2_Enter(object sender,System.EventArgs e) {
+		private void genderComboBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1626,7 +1626,7 @@ namespace Item_db_read
 		/// Sets flag_test so that the rebuild's reselection does not redraw the checkboxes from the
 		/// line while a box is being toggled.
 		/// </summary>
-		private void checkBox1_CheckedChanged(object sender,System.EventArgs e) {
+		private void headTopCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check1 = true;
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = false;
@@ -1636,7 +1636,7 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void checkBox1_Enter(object sender,System.EventArgs e) {
+		private void headTopCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				// Entering a box resets all checkN markers, rebuilds once, and then marks this box
 				// as the one being edited.
@@ -1646,7 +1646,7 @@ namespace Item_db_read
 				check1 = true;
 			}
 		}
-		private void checkBox2_Enter(object sender,System.EventArgs e) {
+		private void headMidCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1655,14 +1655,14 @@ namespace Item_db_read
 			}
 		}
 
-		private void checkBox3_Enter(object sender,System.EventArgs e) {
+		private void headBottomCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
-		private void checkBox4_Enter(object sender,System.EventArgs e) {
+		private void rightHandCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1670,7 +1670,7 @@ namespace Item_db_read
 				check4 = true;
 			}
 		}
-		private void checkBox5_Enter(object sender,System.EventArgs e) {
+		private void leftHandCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1678,7 +1678,7 @@ namespace Item_db_read
 				check5 = true;
 			}
 		}
-		private void checkBox6_Enter(object sender,System.EventArgs e) {
+		private void armCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1686,7 +1686,7 @@ namespace Item_db_read
 				check6 = true;
 			}
 		}
-		private void checkBox7_Enter(object sender,System.EventArgs e) {
+		private void bodyCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1694,7 +1694,7 @@ namespace Item_db_read
 				check7 = true;
 			}
 		}
-		private void checkBox8_Enter(object sender,System.EventArgs e) {
+		private void shooseCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1702,7 +1702,7 @@ namespace Item_db_read
 				check8 = true;
 			}
 		}
-		private void checkBox9_Enter(object sender,System.EventArgs e) {
+		private void acceLeftCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1710,7 +1710,7 @@ namespace Item_db_read
 				check9 = true;
 			}
 		}
-		private void checkBox10_Enter(object sender,System.EventArgs e) {
+		private void acceRightCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1718,7 +1718,7 @@ namespace Item_db_read
 				check10 = true;
 			}
 		}
-		private void checkBox11_Enter(object sender,System.EventArgs e) {
+		private void allowCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				ApplicationLine();
@@ -1726,7 +1726,7 @@ namespace Item_db_read
 				check11 = true;
 			}
 		}
-		private void checkBox1_Leave(object sender,System.EventArgs e) {
+		private void headTopCheckBox_Leave(object sender,System.EventArgs e) {
 			// Leaving a box clears flag_test so that the next selection redraws the checkboxes
 			// from the line again.
 			sakiyomi = false;
@@ -1734,63 +1734,63 @@ namespace Item_db_read
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
 
-		private void checkBox2_Leave(object sender,System.EventArgs e) {
+		private void headMidCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
 
-		private void checkBox3_Leave(object sender,System.EventArgs e) {
+		private void headBottomCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
 
-		private void checkBox4_Leave(object sender,System.EventArgs e) {
+		private void rightHandCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
-		private void checkBox5_Leave(object sender,System.EventArgs e) {
-			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-		}
-
-		private void checkBox6_Leave(object sender,System.EventArgs e) {
-			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-		}
-		private void checkBox7_Leave(object sender,System.EventArgs e) {
-			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-		}
-		private void checkBox8_Leave(object sender,System.EventArgs e) {
+		private void leftHandCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
 
-		private void checkBox9_Leave(object sender,System.EventArgs e) {
+		private void armCheckBox_Leave(object sender,System.EventArgs e) {
+			sakiyomi = false;
+			flag_test = false;
+			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+		}
+		private void bodyCheckBox_Leave(object sender,System.EventArgs e) {
+			sakiyomi = false;
+			flag_test = false;
+			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+		}
+		private void shooseCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
 
-		private void checkBox10_Leave(object sender,System.EventArgs e) {
+		private void acceLeftCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
 
-		private void checkBox11_Leave(object sender,System.EventArgs e) {
+		private void acceRightCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			flag_test = false;
 			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 		}
-		private void checkBox2_CheckedChanged(object sender,System.EventArgs e) {
+
+		private void allowCheckBox_Leave(object sender,System.EventArgs e) {
+			sakiyomi = false;
+			flag_test = false;
+			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+		}
+		private void headMidCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11= check10= check9= check8= check7= check6= check5= check4= check3= check1 = false;
 				check2 = true;
@@ -1804,7 +1804,7 @@ namespace Item_db_read
 			}
 		}
 
-		private void checkBox3_CheckedChanged(object sender,System.EventArgs e) {
+		private void headBottomCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check2 = check1 = false;
 				check3 = true;
@@ -1818,7 +1818,7 @@ namespace Item_db_read
 			}
 		}
 
-		private void checkBox4_CheckedChanged(object sender,System.EventArgs e) {
+		private void rightHandCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check3 = check2 = check1 = false;
 				check4 = true;
@@ -1832,7 +1832,7 @@ namespace Item_db_read
 			}
 		}
 
-		private void checkBox5_CheckedChanged(object sender,System.EventArgs e) {
+		private void leftHandCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check9 = check8 = check7 = check6 = check4 = check3 = check2 = check1 = false;
 				check5 = true;
@@ -1846,7 +1846,7 @@ namespace Item_db_read
 			}
 		}
 
-		private void checkBox6_CheckedChanged(object sender,System.EventArgs e) {
+		private void armCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check9 = check8 = check7 = check5 = check4 = check3 = check2 = check1 = false;
 				check6 = true;
@@ -1860,7 +1860,7 @@ namespace Item_db_read
 			}
 
 		}
-		private void checkBox7_CheckedChanged(object sender,System.EventArgs e) {
+		private void bodyCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check9 = check8 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				check7 = true;
@@ -1874,7 +1874,7 @@ namespace Item_db_read
 			}
 
 		}
-		private void checkBox8_CheckedChanged(object sender,System.EventArgs e) {
+		private void shooseCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check9 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				check8 = true;
@@ -1887,7 +1887,7 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void checkBox9_CheckedChanged(object sender,System.EventArgs e) {
+		private void acceLeftCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				check9 = true;
@@ -1900,7 +1900,7 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void checkBox10_CheckedChanged(object sender,System.EventArgs e) {
+		private void acceRightCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check11 = check10 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				check10 = true;
@@ -1913,7 +1913,7 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void checkBox11_CheckedChanged(object sender,System.EventArgs e) {
+		private void allowCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
 				check11 = true;
@@ -1926,7 +1926,7 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void checkBox1_Click(object sender,System.EventArgs e) {
+		private void headTopCheckBox_Click(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1949,7 +1949,7 @@ namespace Item_db_read
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void toolStripMenuItem2_Click(object sender,System.EventArgs e) {
+		private void lineDelContextToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
 				itemdbListBox.Items.RemoveAt(itemdbListBox.SelectedIndex);
 				undoLine = null;
@@ -2000,7 +2000,7 @@ namespace Item_db_read
 			}
 			undoToolStripMenuItem.Enabled = false;
 		}
-		private void cutoToolStripMenuItem_Click(object sender,System.EventArgs e) {
+		private void cutToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			//コピー機能を付けたのでそのためにも必要
 			textViewTextBox.SelectAll();
 			if(textViewTextBox.SelectedText != string.Empty && itemdbListBox.SelectedIndex != -1) {
@@ -2022,11 +2022,11 @@ namespace Item_db_read
 			}
 			textViewTextBox.DeselectAll();
 		}
-		private void toolStripMenuItem7_Click(object sender,System.EventArgs e) {
+		private void cutContextToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			// The context menu shares the Edit menu's cut logic.
-			cutoToolStripMenuItem_Click(null,EventArgs.Empty);
+			cutToolStripMenuItem_Click(null,EventArgs.Empty);
 		}
-		private void toolStripMenuItem8_Click(object sender,System.EventArgs e) {
+		private void copyContextToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			textViewTextBox.SelectAll();
 			if(textViewTextBox.SelectionLength > 0) {
 				textViewTextBox.Copy();
@@ -2543,7 +2543,7 @@ namespace Item_db_read
 			this.newSaveToolStripMenuItem.Name = "newSaveToolStripMenuItem";
 			this.newSaveToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
 			this.newSaveToolStripMenuItem.Text = "名前を付けて保存(&A)";
-			this.newSaveToolStripMenuItem.Click += new System.EventHandler(this.newsaveToolStripMenuItem_Click);
+			this.newSaveToolStripMenuItem.Click += new System.EventHandler(this.newSaveToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator2
 			// 
@@ -2620,7 +2620,7 @@ namespace Item_db_read
 			this.cutToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.X | System.Windows.Forms.Keys.Control)));
 			this.cutToolStripMenuItem.Size = new System.Drawing.Size(262, 22);
 			this.cutToolStripMenuItem.Text = "切り取り(&T)";
-			this.cutToolStripMenuItem.Click += new System.EventHandler(this.cutoToolStripMenuItem_Click);
+			this.cutToolStripMenuItem.Click += new System.EventHandler(this.cutToolStripMenuItem_Click);
 			// 
 			// copyToolStripMenuItem
 			// 
@@ -2663,7 +2663,7 @@ namespace Item_db_read
 			this.delLineItemToolStripMenuItem.Name = "delLineItemToolStripMenuItem";
 			this.delLineItemToolStripMenuItem.Size = new System.Drawing.Size(262, 22);
 			this.delLineItemToolStripMenuItem.Text = "選択した行の内容の削除";
-			this.delLineItemToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.delLineItemToolStripMenuItem.Click += new System.EventHandler(this.delLineItemToolStripMenuItem_Click);
 			// 
 			// delSelectLineToolStripMenuItem
 			// 
@@ -2740,9 +2740,9 @@ namespace Item_db_read
 			this.itemIDTextBox.Name = "itemIDTextBox";
 			this.itemIDTextBox.Size = new System.Drawing.Size(74, 19);
 			this.itemIDTextBox.TabIndex = 2;
-			this.itemIDTextBox.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
-			this.itemIDTextBox.Enter += new System.EventHandler(this.textBox1_Enter);
-			this.itemIDTextBox.Leave += new System.EventHandler(this.textBox1_Leave);
+			this.itemIDTextBox.TextChanged += new System.EventHandler(this.itemIDTextBox_TextChanged);
+			this.itemIDTextBox.Enter += new System.EventHandler(this.itemIDTextBox_Enter);
+			this.itemIDTextBox.Leave += new System.EventHandler(this.itemIDTextBox_Leave);
 			// 
 			// itemdbListBox
 			// 
@@ -2783,7 +2783,7 @@ namespace Item_db_read
 			this.cutContextToolStripMenuItem.Name = "cutContextToolStripMenuItem";
 			this.cutContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
 			this.cutContextToolStripMenuItem.Text = "切り取り(&T)";
-			this.cutContextToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem7_Click);
+			this.cutContextToolStripMenuItem.Click += new System.EventHandler(this.cutContextToolStripMenuItem_Click);
 			// 
 			// copyContextToolStripMenuItem
 			// 
@@ -2791,7 +2791,7 @@ namespace Item_db_read
 			this.copyContextToolStripMenuItem.Name = "copyContextToolStripMenuItem";
 			this.copyContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
 			this.copyContextToolStripMenuItem.Text = "コピー(&C)";
-			this.copyContextToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem8_Click);
+			this.copyContextToolStripMenuItem.Click += new System.EventHandler(this.copyContextToolStripMenuItem_Click);
 			// 
 			// pastContextToolStripMenuItem
 			// 
@@ -2818,7 +2818,7 @@ namespace Item_db_read
 			this.lineDelContextToolStripMenuItem.Name = "lineDelContextToolStripMenuItem";
 			this.lineDelContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
 			this.lineDelContextToolStripMenuItem.Text = "行の削除(&D)";
-			this.lineDelContextToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+			this.lineDelContextToolStripMenuItem.Click += new System.EventHandler(this.lineDelContextToolStripMenuItem_Click);
 			// 
 			// delLineItemContextToolStripMenuItem
 			// 
@@ -2861,9 +2861,9 @@ namespace Item_db_read
 			this.eNameTextBox.Name = "eNameTextBox";
 			this.eNameTextBox.Size = new System.Drawing.Size(163, 19);
 			this.eNameTextBox.TabIndex = 4;
-			this.eNameTextBox.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
-			this.eNameTextBox.Enter += new System.EventHandler(this.textBox2_Enter);
-			this.eNameTextBox.Leave += new System.EventHandler(this.textBox2_Leave);
+			this.eNameTextBox.TextChanged += new System.EventHandler(this.eNameTextBox_TextChanged);
+			this.eNameTextBox.Enter += new System.EventHandler(this.eNameTextBox_Enter);
+			this.eNameTextBox.Leave += new System.EventHandler(this.eNameTextBox_Leave);
 			// 
 			// jNameTextBox
 			// 
@@ -2871,9 +2871,9 @@ namespace Item_db_read
 			this.jNameTextBox.Name = "jNameTextBox";
 			this.jNameTextBox.Size = new System.Drawing.Size(163, 19);
 			this.jNameTextBox.TabIndex = 6;
-			this.jNameTextBox.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
-			this.jNameTextBox.Enter += new System.EventHandler(this.textBox3_Enter);
-			this.jNameTextBox.Leave += new System.EventHandler(this.textBox3_Leave);
+			this.jNameTextBox.TextChanged += new System.EventHandler(this.jNameTextBox_TextChanged);
+			this.jNameTextBox.Enter += new System.EventHandler(this.jNameTextBox_Enter);
+			this.jNameTextBox.Leave += new System.EventHandler(this.jNameTextBox_Leave);
 			// 
 			// label1
 			// 
@@ -2917,9 +2917,9 @@ namespace Item_db_read
 			this.priceTextBox.Name = "priceTextBox";
 			this.priceTextBox.Size = new System.Drawing.Size(55, 19);
 			this.priceTextBox.TabIndex = 8;
-			this.priceTextBox.TextChanged += new System.EventHandler(this.textBox5_TextChanged);
-			this.priceTextBox.Enter += new System.EventHandler(this.textBox5_Enter);
-			this.priceTextBox.Leave += new System.EventHandler(this.textBox5_Leave);
+			this.priceTextBox.TextChanged += new System.EventHandler(this.priceTextBox_TextChanged);
+			this.priceTextBox.Enter += new System.EventHandler(this.priceTextBox_Enter);
+			this.priceTextBox.Leave += new System.EventHandler(this.priceTextBox_Leave);
 			// 
 			// textViewTextBox
 			// 
@@ -2929,9 +2929,9 @@ namespace Item_db_read
 			this.textViewTextBox.Name = "textViewTextBox";
 			this.textViewTextBox.Size = new System.Drawing.Size(355, 19);
 			this.textViewTextBox.TabIndex = 30;
-			this.textViewTextBox.TextChanged += new System.EventHandler(this.textBox6_TextChanged);
-			this.textViewTextBox.Enter += new System.EventHandler(this.textBox6_Enter);
-			this.textViewTextBox.Leave += new System.EventHandler(this.textBox6_Leave);
+			this.textViewTextBox.TextChanged += new System.EventHandler(this.textViewTextBox_TextChanged);
+			this.textViewTextBox.Enter += new System.EventHandler(this.textViewTextBox_Enter);
+			this.textViewTextBox.Leave += new System.EventHandler(this.textViewTextBox_Leave);
 			// 
 			// sellCheckTextBox
 			// 
@@ -2939,9 +2939,9 @@ namespace Item_db_read
 			this.sellCheckTextBox.Name = "sellCheckTextBox";
 			this.sellCheckTextBox.Size = new System.Drawing.Size(55, 19);
 			this.sellCheckTextBox.TabIndex = 10;
-			this.sellCheckTextBox.TextChanged += new System.EventHandler(this.textBox7_TextChanged);
-			this.sellCheckTextBox.Enter += new System.EventHandler(this.textBox7_Enter);
-			this.sellCheckTextBox.Leave += new System.EventHandler(this.textBox7_Leave);
+			this.sellCheckTextBox.TextChanged += new System.EventHandler(this.sellCheckTextBox_TextChanged);
+			this.sellCheckTextBox.Enter += new System.EventHandler(this.sellCheckTextBox_Enter);
+			this.sellCheckTextBox.Leave += new System.EventHandler(this.sellCheckTextBox_Leave);
 			// 
 			// label7
 			// 
@@ -2999,9 +2999,9 @@ namespace Item_db_read
 			this.typeSelectComboBox.Name = "typeSelectComboBox";
 			this.typeSelectComboBox.Size = new System.Drawing.Size(137, 20);
 			this.typeSelectComboBox.TabIndex = 12;
-			this.typeSelectComboBox.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
-			this.typeSelectComboBox.Enter += new System.EventHandler(this.comboBox1_Enter);
-			this.typeSelectComboBox.Leave += new System.EventHandler(this.comboBox1_Leave);
+			this.typeSelectComboBox.SelectedIndexChanged += new System.EventHandler(this.typeSelectComboBox_SelectedIndexChanged);
+			this.typeSelectComboBox.Enter += new System.EventHandler(this.typeSelectComboBox_Enter);
+			this.typeSelectComboBox.Leave += new System.EventHandler(this.typeSelectComboBox_Leave);
 			// 
 			// jobLimitTextBox
 			// 
@@ -3009,9 +3009,9 @@ namespace Item_db_read
 			this.jobLimitTextBox.Name = "jobLimitTextBox";
 			this.jobLimitTextBox.Size = new System.Drawing.Size(94, 19);
 			this.jobLimitTextBox.TabIndex = 14;
-			this.jobLimitTextBox.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
-			this.jobLimitTextBox.Enter += new System.EventHandler(this.textBox4_Enter);
-			this.jobLimitTextBox.Leave += new System.EventHandler(this.textBox4_Leave);
+			this.jobLimitTextBox.TextChanged += new System.EventHandler(this.jobLimitTextBox_TextChanged);
+			this.jobLimitTextBox.Enter += new System.EventHandler(this.jobLimitTextBox_Enter);
+			this.jobLimitTextBox.Leave += new System.EventHandler(this.jobLimitTextBox_Leave);
 			// 
 			// label9
 			// 
@@ -3082,9 +3082,9 @@ namespace Item_db_read
 			this.atkTextBox.Name = "atkTextBox";
 			this.atkTextBox.Size = new System.Drawing.Size(53, 19);
 			this.atkTextBox.TabIndex = 1;
-			this.atkTextBox.TextChanged += new System.EventHandler(this.textBox8_TextChanged);
-			this.atkTextBox.Enter += new System.EventHandler(this.textBox8_Enter);
-			this.atkTextBox.Leave += new System.EventHandler(this.textBox8_Leave);
+			this.atkTextBox.TextChanged += new System.EventHandler(this.atkTextBox_TextChanged);
+			this.atkTextBox.Enter += new System.EventHandler(this.atkTextBox_Enter);
+			this.atkTextBox.Leave += new System.EventHandler(this.atkTextBox_Leave);
 			// 
 			// slotTextBox
 			// 
@@ -3092,9 +3092,9 @@ namespace Item_db_read
 			this.slotTextBox.Name = "slotTextBox";
 			this.slotTextBox.Size = new System.Drawing.Size(53, 19);
 			this.slotTextBox.TabIndex = 7;
-			this.slotTextBox.TextChanged += new System.EventHandler(this.textBox9_TextChanged);
-			this.slotTextBox.Enter += new System.EventHandler(this.textBox9_Enter);
-			this.slotTextBox.Leave += new System.EventHandler(this.textBox9_Leave);
+			this.slotTextBox.TextChanged += new System.EventHandler(this.slotTextBox_TextChanged);
+			this.slotTextBox.Enter += new System.EventHandler(this.slotTextBox_Enter);
+			this.slotTextBox.Leave += new System.EventHandler(this.slotTextBox_Leave);
 			// 
 			// weightTextBox
 			// 
@@ -3102,9 +3102,9 @@ namespace Item_db_read
 			this.weightTextBox.Name = "weightTextBox";
 			this.weightTextBox.Size = new System.Drawing.Size(51, 19);
 			this.weightTextBox.TabIndex = 17;
-			this.weightTextBox.TextChanged += new System.EventHandler(this.textBox10_TextChanged);
-			this.weightTextBox.Enter += new System.EventHandler(this.textBox10_Enter);
-			this.weightTextBox.Leave += new System.EventHandler(this.textBox10_Leave);
+			this.weightTextBox.TextChanged += new System.EventHandler(this.weightTextBox_TextChanged);
+			this.weightTextBox.Enter += new System.EventHandler(this.weightTextBox_Enter);
+			this.weightTextBox.Leave += new System.EventHandler(this.weightTextBox_Leave);
 			// 
 			// defTextBox
 			// 
@@ -3112,9 +3112,9 @@ namespace Item_db_read
 			this.defTextBox.Name = "defTextBox";
 			this.defTextBox.Size = new System.Drawing.Size(53, 19);
 			this.defTextBox.TabIndex = 3;
-			this.defTextBox.TextChanged += new System.EventHandler(this.textBox11_TextChanged);
-			this.defTextBox.Enter += new System.EventHandler(this.textBox11_Enter);
-			this.defTextBox.Leave += new System.EventHandler(this.textBox11_Leave);
+			this.defTextBox.TextChanged += new System.EventHandler(this.defTextBox_TextChanged);
+			this.defTextBox.Enter += new System.EventHandler(this.defTextBox_Enter);
+			this.defTextBox.Leave += new System.EventHandler(this.defTextBox_Leave);
 			// 
 			// rangeTextBox
 			// 
@@ -3122,9 +3122,9 @@ namespace Item_db_read
 			this.rangeTextBox.Name = "rangeTextBox";
 			this.rangeTextBox.Size = new System.Drawing.Size(53, 19);
 			this.rangeTextBox.TabIndex = 5;
-			this.rangeTextBox.TextChanged += new System.EventHandler(this.textBox12_TextChanged);
-			this.rangeTextBox.Enter += new System.EventHandler(this.textBox12_Enter);
-			this.rangeTextBox.Leave += new System.EventHandler(this.textBox12_Leave);
+			this.rangeTextBox.TextChanged += new System.EventHandler(this.rangeTextBox_TextChanged);
+			this.rangeTextBox.Enter += new System.EventHandler(this.rangeTextBox_Enter);
+			this.rangeTextBox.Leave += new System.EventHandler(this.rangeTextBox_Leave);
 			// 
 			// weaponLvTextBox
 			// 
@@ -3132,9 +3132,9 @@ namespace Item_db_read
 			this.weaponLvTextBox.Name = "weaponLvTextBox";
 			this.weaponLvTextBox.Size = new System.Drawing.Size(53, 19);
 			this.weaponLvTextBox.TabIndex = 9;
-			this.weaponLvTextBox.TextChanged += new System.EventHandler(this.textBox13_TextChanged);
-			this.weaponLvTextBox.Enter += new System.EventHandler(this.textBox13_Enter);
-			this.weaponLvTextBox.Leave += new System.EventHandler(this.textBox13_Leave);
+			this.weaponLvTextBox.TextChanged += new System.EventHandler(this.weaponLvTextBox_TextChanged);
+			this.weaponLvTextBox.Enter += new System.EventHandler(this.weaponLvTextBox_Enter);
+			this.weaponLvTextBox.Leave += new System.EventHandler(this.weaponLvTextBox_Leave);
 			// 
 			// equipEnableLvTextBox
 			// 
@@ -3142,9 +3142,9 @@ namespace Item_db_read
 			this.equipEnableLvTextBox.Name = "equipEnableLvTextBox";
 			this.equipEnableLvTextBox.Size = new System.Drawing.Size(51, 19);
 			this.equipEnableLvTextBox.TabIndex = 21;
-			this.equipEnableLvTextBox.TextChanged += new System.EventHandler(this.textBox14_TextChanged);
-			this.equipEnableLvTextBox.Enter += new System.EventHandler(this.textBox14_Enter);
-			this.equipEnableLvTextBox.Leave += new System.EventHandler(this.textBox14_Leave);
+			this.equipEnableLvTextBox.TextChanged += new System.EventHandler(this.equipEnableLvTextBox_TextChanged);
+			this.equipEnableLvTextBox.Enter += new System.EventHandler(this.equipEnableLvTextBox_Enter);
+			this.equipEnableLvTextBox.Leave += new System.EventHandler(this.equipEnableLvTextBox_Leave);
 			// 
 			// genderComboBox
 			// 
@@ -3158,9 +3158,9 @@ namespace Item_db_read
 			this.genderComboBox.Name = "genderComboBox";
 			this.genderComboBox.Size = new System.Drawing.Size(55, 20);
 			this.genderComboBox.TabIndex = 19;
-			this.genderComboBox.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
-			this.genderComboBox.Leave += new System.EventHandler(this.comboBox2_Leave);
-			this.genderComboBox.Enter += new System.EventHandler(this.comboBox2_Enter);
+			this.genderComboBox.SelectedIndexChanged += new System.EventHandler(this.genderComboBox_SelectedIndexChanged);
+			this.genderComboBox.Leave += new System.EventHandler(this.genderComboBox_Leave);
+			this.genderComboBox.Enter += new System.EventHandler(this.genderComboBox_Enter);
 			// 
 			// weaponGroupBox
 			// 
@@ -3191,9 +3191,9 @@ namespace Item_db_read
 			this.viewValueTextBox.Name = "viewValueTextBox";
 			this.viewValueTextBox.Size = new System.Drawing.Size(33, 19);
 			this.viewValueTextBox.TabIndex = 13;
-			this.viewValueTextBox.TextChanged += new System.EventHandler(this.textBox16_TextChanged);
-			this.viewValueTextBox.Enter += new System.EventHandler(this.textBox16_Enter);
-			this.viewValueTextBox.Leave += new System.EventHandler(this.textBox16_Leave);
+			this.viewValueTextBox.TextChanged += new System.EventHandler(this.viewValueTextBox_TextChanged);
+			this.viewValueTextBox.Enter += new System.EventHandler(this.viewValueTextBox_Enter);
+			this.viewValueTextBox.Leave += new System.EventHandler(this.viewValueTextBox_Leave);
 			// 
 			// redineEnableTextBox
 			// 
@@ -3201,9 +3201,9 @@ namespace Item_db_read
 			this.redineEnableTextBox.Name = "redineEnableTextBox";
 			this.redineEnableTextBox.Size = new System.Drawing.Size(53, 19);
 			this.redineEnableTextBox.TabIndex = 11;
-			this.redineEnableTextBox.TextChanged += new System.EventHandler(this.textBox15_TextChanged);
-			this.redineEnableTextBox.Enter += new System.EventHandler(this.textBox15_Enter);
-			this.redineEnableTextBox.Leave += new System.EventHandler(this.textBox15_Leave);
+			this.redineEnableTextBox.TextChanged += new System.EventHandler(this.redineEnableTextBox_TextChanged);
+			this.redineEnableTextBox.Enter += new System.EventHandler(this.redineEnableTextBox_Enter);
+			this.redineEnableTextBox.Leave += new System.EventHandler(this.redineEnableTextBox_Leave);
 			// 
 			// label20
 			// 
@@ -3232,9 +3232,9 @@ namespace Item_db_read
 			this.headTopCheckBox.TabIndex = 0;
 			this.headTopCheckBox.Text = "頭上段";
 			this.headTopCheckBox.UseVisualStyleBackColor = true;
-			this.headTopCheckBox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
-			this.headTopCheckBox.Enter += new System.EventHandler(this.checkBox1_Enter);
-			this.headTopCheckBox.Leave += new System.EventHandler(this.checkBox1_Leave);
+			this.headTopCheckBox.CheckedChanged += new System.EventHandler(this.headTopCheckBox_CheckedChanged);
+			this.headTopCheckBox.Enter += new System.EventHandler(this.headTopCheckBox_Enter);
+			this.headTopCheckBox.Leave += new System.EventHandler(this.headTopCheckBox_Leave);
 			// 
 			// headMidCheckBox
 			// 
@@ -3245,9 +3245,9 @@ namespace Item_db_read
 			this.headMidCheckBox.TabIndex = 1;
 			this.headMidCheckBox.Text = "頭中段";
 			this.headMidCheckBox.UseVisualStyleBackColor = true;
-			this.headMidCheckBox.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
-			this.headMidCheckBox.Enter += new System.EventHandler(this.checkBox2_Enter);
-			this.headMidCheckBox.Leave += new System.EventHandler(this.checkBox2_Leave);
+			this.headMidCheckBox.CheckedChanged += new System.EventHandler(this.headMidCheckBox_CheckedChanged);
+			this.headMidCheckBox.Enter += new System.EventHandler(this.headMidCheckBox_Enter);
+			this.headMidCheckBox.Leave += new System.EventHandler(this.headMidCheckBox_Leave);
 			// 
 			// headBottomCheckBox
 			// 
@@ -3258,9 +3258,9 @@ namespace Item_db_read
 			this.headBottomCheckBox.TabIndex = 2;
 			this.headBottomCheckBox.Text = "頭下段";
 			this.headBottomCheckBox.UseVisualStyleBackColor = true;
-			this.headBottomCheckBox.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
-			this.headBottomCheckBox.Enter += new System.EventHandler(this.checkBox3_Enter);
-			this.headBottomCheckBox.Leave += new System.EventHandler(this.checkBox3_Leave);
+			this.headBottomCheckBox.CheckedChanged += new System.EventHandler(this.headBottomCheckBox_CheckedChanged);
+			this.headBottomCheckBox.Enter += new System.EventHandler(this.headBottomCheckBox_Enter);
+			this.headBottomCheckBox.Leave += new System.EventHandler(this.headBottomCheckBox_Leave);
 			// 
 			// rightHandCheckBox
 			// 
@@ -3271,9 +3271,9 @@ namespace Item_db_read
 			this.rightHandCheckBox.TabIndex = 3;
 			this.rightHandCheckBox.Text = "右手";
 			this.rightHandCheckBox.UseVisualStyleBackColor = true;
-			this.rightHandCheckBox.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
-			this.rightHandCheckBox.Enter += new System.EventHandler(this.checkBox4_Enter);
-			this.rightHandCheckBox.Leave += new System.EventHandler(this.checkBox4_Leave);
+			this.rightHandCheckBox.CheckedChanged += new System.EventHandler(this.rightHandCheckBox_CheckedChanged);
+			this.rightHandCheckBox.Enter += new System.EventHandler(this.rightHandCheckBox_Enter);
+			this.rightHandCheckBox.Leave += new System.EventHandler(this.rightHandCheckBox_Leave);
 			// 
 			// leftHandCheckBox
 			// 
@@ -3284,9 +3284,9 @@ namespace Item_db_read
 			this.leftHandCheckBox.TabIndex = 4;
 			this.leftHandCheckBox.Text = "左手(盾/両手武器)";
 			this.leftHandCheckBox.UseVisualStyleBackColor = true;
-			this.leftHandCheckBox.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
-			this.leftHandCheckBox.Enter += new System.EventHandler(this.checkBox5_Enter);
-			this.leftHandCheckBox.Leave += new System.EventHandler(this.checkBox5_Leave);
+			this.leftHandCheckBox.CheckedChanged += new System.EventHandler(this.leftHandCheckBox_CheckedChanged);
+			this.leftHandCheckBox.Enter += new System.EventHandler(this.leftHandCheckBox_Enter);
+			this.leftHandCheckBox.Leave += new System.EventHandler(this.leftHandCheckBox_Leave);
 			// 
 			// armCheckBox
 			// 
@@ -3297,9 +3297,9 @@ namespace Item_db_read
 			this.armCheckBox.TabIndex = 5;
 			this.armCheckBox.Text = "肩";
 			this.armCheckBox.UseVisualStyleBackColor = true;
-			this.armCheckBox.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
-			this.armCheckBox.Enter += new System.EventHandler(this.checkBox6_Enter);
-			this.armCheckBox.Leave += new System.EventHandler(this.checkBox6_Leave);
+			this.armCheckBox.CheckedChanged += new System.EventHandler(this.armCheckBox_CheckedChanged);
+			this.armCheckBox.Enter += new System.EventHandler(this.armCheckBox_Enter);
+			this.armCheckBox.Leave += new System.EventHandler(this.armCheckBox_Leave);
 			// 
 			// label17
 			// 
@@ -3359,9 +3359,9 @@ namespace Item_db_read
 			this.allowCheckBox.TabIndex = 10;
 			this.allowCheckBox.Text = "矢";
 			this.allowCheckBox.UseVisualStyleBackColor = true;
-			this.allowCheckBox.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
-			this.allowCheckBox.Enter += new System.EventHandler(this.checkBox11_Enter);
-			this.allowCheckBox.Leave += new System.EventHandler(this.checkBox11_Leave);
+			this.allowCheckBox.CheckedChanged += new System.EventHandler(this.allowCheckBox_CheckedChanged);
+			this.allowCheckBox.Enter += new System.EventHandler(this.allowCheckBox_Enter);
+			this.allowCheckBox.Leave += new System.EventHandler(this.allowCheckBox_Leave);
 			// 
 			// acceRightCheckBox
 			// 
@@ -3372,9 +3372,9 @@ namespace Item_db_read
 			this.acceRightCheckBox.TabIndex = 9;
 			this.acceRightCheckBox.Text = "アクセサリ右";
 			this.acceRightCheckBox.UseVisualStyleBackColor = true;
-			this.acceRightCheckBox.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
-			this.acceRightCheckBox.Enter += new System.EventHandler(this.checkBox10_Enter);
-			this.acceRightCheckBox.Leave += new System.EventHandler(this.checkBox10_Leave);
+			this.acceRightCheckBox.CheckedChanged += new System.EventHandler(this.acceRightCheckBox_CheckedChanged);
+			this.acceRightCheckBox.Enter += new System.EventHandler(this.acceRightCheckBox_Enter);
+			this.acceRightCheckBox.Leave += new System.EventHandler(this.acceRightCheckBox_Leave);
 			// 
 			// acceLeftCheckBox
 			// 
@@ -3385,9 +3385,9 @@ namespace Item_db_read
 			this.acceLeftCheckBox.TabIndex = 8;
 			this.acceLeftCheckBox.Text = "アクセサリ左";
 			this.acceLeftCheckBox.UseVisualStyleBackColor = true;
-			this.acceLeftCheckBox.CheckedChanged += new System.EventHandler(this.checkBox9_CheckedChanged);
-			this.acceLeftCheckBox.Enter += new System.EventHandler(this.checkBox9_Enter);
-			this.acceLeftCheckBox.Leave += new System.EventHandler(this.checkBox9_Leave);
+			this.acceLeftCheckBox.CheckedChanged += new System.EventHandler(this.acceLeftCheckBox_CheckedChanged);
+			this.acceLeftCheckBox.Enter += new System.EventHandler(this.acceLeftCheckBox_Enter);
+			this.acceLeftCheckBox.Leave += new System.EventHandler(this.acceLeftCheckBox_Leave);
 			// 
 			// shooseCheckBox
 			// 
@@ -3398,9 +3398,9 @@ namespace Item_db_read
 			this.shooseCheckBox.TabIndex = 7;
 			this.shooseCheckBox.Text = "足";
 			this.shooseCheckBox.UseVisualStyleBackColor = true;
-			this.shooseCheckBox.CheckedChanged += new System.EventHandler(this.checkBox8_CheckedChanged);
-			this.shooseCheckBox.Enter += new System.EventHandler(this.checkBox8_Enter);
-			this.shooseCheckBox.Leave += new System.EventHandler(this.checkBox8_Leave);
+			this.shooseCheckBox.CheckedChanged += new System.EventHandler(this.shooseCheckBox_CheckedChanged);
+			this.shooseCheckBox.Enter += new System.EventHandler(this.shooseCheckBox_Enter);
+			this.shooseCheckBox.Leave += new System.EventHandler(this.shooseCheckBox_Leave);
 			// 
 			// bodyCheckBox
 			// 
@@ -3411,9 +3411,9 @@ namespace Item_db_read
 			this.bodyCheckBox.TabIndex = 6;
 			this.bodyCheckBox.Text = "体";
 			this.bodyCheckBox.UseVisualStyleBackColor = true;
-			this.bodyCheckBox.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
-			this.bodyCheckBox.Enter += new System.EventHandler(this.checkBox7_Enter);
-			this.bodyCheckBox.Leave += new System.EventHandler(this.checkBox7_Leave);
+			this.bodyCheckBox.CheckedChanged += new System.EventHandler(this.bodyCheckBox_CheckedChanged);
+			this.bodyCheckBox.Enter += new System.EventHandler(this.bodyCheckBox_Enter);
+			this.bodyCheckBox.Leave += new System.EventHandler(this.bodyCheckBox_Leave);
 			// 
 			// equipTextBox
 			// 
@@ -3423,9 +3423,9 @@ namespace Item_db_read
 			this.equipTextBox.Name = "equipTextBox";
 			this.equipTextBox.Size = new System.Drawing.Size(289, 19);
 			this.equipTextBox.TabIndex = 28;
-			this.equipTextBox.TextChanged += new System.EventHandler(this.textBox17_TextChanged);
-			this.equipTextBox.Enter += new System.EventHandler(this.textBox17_Enter);
-			this.equipTextBox.Leave += new System.EventHandler(this.textBox17_Leave);
+			this.equipTextBox.TextChanged += new System.EventHandler(this.equipTextBox_TextChanged);
+			this.equipTextBox.Enter += new System.EventHandler(this.equipTextBox_Enter);
+			this.equipTextBox.Leave += new System.EventHandler(this.equipTextBox_Leave);
 			// 
 			// useScriptTextBox
 			// 
@@ -3437,7 +3437,7 @@ namespace Item_db_read
 			this.useScriptTextBox.TabIndex = 26;
 			this.useScriptTextBox.TextChanged += new System.EventHandler(this.useScriptTextBox_TextChanged);
 			this.useScriptTextBox.Enter += new System.EventHandler(this.useScriptTextBox_Enter);
-			this.useScriptTextBox.Leave += new System.EventHandler(this.textBox18_Leave);
+			this.useScriptTextBox.Leave += new System.EventHandler(this.useScriptTextBox_Leave);
 			// 
 			// jobSelectButton
 			// 
@@ -3515,8 +3515,8 @@ namespace Item_db_read
 			this.MainMenuStrip = this.mainMenuStrip;
 			this.Name = "ItemMainForm";
 			this.Text = "item_db edit";
-			this.Load += new System.EventHandler(this.Form1_Load);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+			this.Load += new System.EventHandler(this.ItemMainForm_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ItemMainForm_FormClosing);
 			this.mainMenuStrip.ResumeLayout(false);
 			this.mainMenuStrip.PerformLayout();
 			this.itemdbListBoxContextMenuStrip.ResumeLayout(false);

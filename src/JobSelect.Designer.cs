@@ -287,7 +287,7 @@ namespace Item_db_read
             this.acceptButton.TabIndex = 2;
             this.acceptButton.Text = "代入";
             this.acceptButton.UseVisualStyleBackColor = true;
-            this.acceptButton.Click += new System.EventHandler(this.button1_Click);
+            this.acceptButton.Click += new System.EventHandler(this.acceptButton_Click);
             // 
             // pointJobGroupBox
             // 
@@ -338,7 +338,7 @@ namespace Item_db_read
             this.besidesNoviceCheckBox.Text = "ノービスを除くすべての職業";
             this.descriptionToolTip.SetToolTip(this.besidesNoviceCheckBox, "ノービス以外のすべての職業");
             this.besidesNoviceCheckBox.UseVisualStyleBackColor = true;
-            this.besidesNoviceCheckBox.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
+            this.besidesNoviceCheckBox.CheckedChanged += new System.EventHandler(this.besidesNoviceCheckBox_CheckedChanged);
             // 
             // firstJobAllCheckBox
             // 
@@ -486,7 +486,7 @@ namespace Item_db_read
             this.closeButton.TabIndex = 3;
             this.closeButton.Text = "閉じる";
             this.closeButton.UseVisualStyleBackColor = true;
-            this.closeButton.Click += new System.EventHandler(this.button2_Click);
+            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // descriptionToolTip
             // 

@@ -217,7 +217,7 @@ namespace Item_db_read
 
         }
 
-        private void checkBox30_CheckedChanged(object sender, EventArgs e)
+        private void besidesNoviceCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (besidesNoviceCheckBox.Checked == true)
             {
@@ -247,13 +247,13 @@ namespace Item_db_read
         /// <summary>
         /// 閉じる
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void closeButton_Click(object sender, EventArgs e)
         {
             Close();
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void acceptButton_Click(object sender, EventArgs e)
         {
             // An empty result means nothing has been selected; the editor field is left unchanged
             // and the dialog stays open.

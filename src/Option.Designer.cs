@@ -112,7 +112,7 @@ namespace Item_db_read
             this.itemdb2AutoLoadButton.TabIndex = 6;
             this.itemdb2AutoLoadButton.Text = "...";
             this.itemdb2AutoLoadButton.UseVisualStyleBackColor = true;
-            this.itemdb2AutoLoadButton.Click += new System.EventHandler(this.itemdbAutoLoadButton_Click);
+            this.itemdb2AutoLoadButton.Click += new System.EventHandler(this.itemdb2AutoLoadButton_Click);
             // 
             // itemdb2AutoLoadTextBox
             // 

@@ -67,7 +67,7 @@ namespace Item_db_read
                 this.itemdbAutoLoadDirTextBox.Text = ofd.FileName;
         }
 
-        private void itemdbAutoLoadButton_Click(object sender, EventArgs e)
+        private void itemdb2AutoLoadButton_Click(object sender, EventArgs e)
         {
             // Only the chosen file name goes into the text box; the file is not read here.
             OpenFileDialog ofd = new OpenFileDialog();
