@@ -31,8 +31,8 @@ namespace Item_db_read
 		
 		
 
-		private bool listBox1SelectedIndexChangedEventHappen = true;
-		private bool textBox6SelectedIndexChangedEventHappen = true;
+		private bool itemdbListBoxSelectedIndexChangedEventHappen = true;
+		private bool textViewTextBoxTextChangedEventHappen = true;
 
 		private System.Windows.Forms.TextBox eNameTextBox;
 		private System.Windows.Forms.TextBox jNameTextBox;
@@ -146,18 +146,18 @@ namespace Item_db_read
 		private bool sakiyomi = false;
 		private int equipNoBoxBits = 0;//Locのうちチェックボックスのないビット(衣装など)を書き戻すために控えておく
 		private bool noautoread = false;//オプションの初期値のためのbool型変数
-		private bool flag_test = false;//武器/防具の部分を連続書き換えする際に書き換え途中でも値を変更して値の整合性が取れないエラーをスルーするために 
-		private bool check1 = false;//previous=keyDownを使わないで済むようにするための変数
-		private bool check2 = false;
-		private bool check3 = false;
-		private bool check4 = false;
-		private bool check5 = false;
-		private bool check6 = false;
-		private bool check7 = false;
-		private bool check8 = false;
-		private bool check9 = false;
-		private bool check10 = false;
-		private bool check11 = false;
+		private bool equipPointToggled = false;//武器/防具の部分を連続書き換えする際に書き換え途中でも値を変更して値の整合性が取れないエラーをスルーするために 
+		private bool headTopEditing = false;//previous=keyDownを使わないで済むようにするための変数
+		private bool headMidEditing = false;
+		private bool headBottomEditing = false;
+		private bool rightHandEditing = false;
+		private bool leftHandEditing = false;
+		private bool armEditing = false;
+		private bool bodyEditing = false;
+		private bool shooseEditing = false;
+		private bool acceLeftEditing = false;
+		private bool acceRightEditing = false;
+		private bool allowEditing = false;
 		private System.ComponentModel.IContainer components = null;
 
 
@@ -225,11 +225,11 @@ namespace Item_db_read
 			// While this handler runs, textViewTextBox is refilled from the selected line, so its
 			// TextChanged handler is muted here to keep it from writing that text back into the
 			// list. It is switched back on at the end of the method.
-			textBox6SelectedIndexChangedEventHappen = false;
+			textViewTextBoxTextChangedEventHappen = false;
 			// Checked so that ApplicationLine and textViewTextBox_TextChanged can rewrite the selected
 			// line without this handler parsing it again and overwriting the inputs partway
 			// through an edit.
-			if(listBox1SelectedIndexChangedEventHappen) {
+			if(itemdbListBoxSelectedIndexChangedEventHappen) {
 				//Listの選択位置の場所を保存しておく
 				if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem.ToString().Split(',').Length >= 20) {
 					// Marks that a readable row has been shown. Edits made in textViewTextBox go to
@@ -327,11 +327,11 @@ namespace Item_db_read
 						genderComboBox.SelectedIndex = 3;
 					}
 
-					// flag_test is set by a checkbox CheckedChanged handler. While it is set, the
+					// equipPointToggled is set by a checkbox CheckedChanged handler. While it is set, the
 					// location boxes are not redrawn from the line, so a box the user has just
 					// toggled is not reset before its change is written. The flag is cleared after
 					// one skipped pass.
-					if(!flag_test) {
+					if(!equipPointToggled) {
 						if(IsNumeric(q[13])) {
 							//この辺りはうまく動くのか心配な部分だらけです・・・
 							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
@@ -363,7 +363,7 @@ namespace Item_db_read
 							if(q[13] != "") ErrorLabel.Text = "Locの記述が数字でないため無視されています";
 							equipNoBoxBits = 0;
 						}
-					flag_test = false;
+					equipPointToggled = false;
 					}
 					//装備/武器 部分のBox入れ
 					weaponLvTextBox.Text = q[14];
@@ -422,13 +422,13 @@ namespace Item_db_read
 					if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedItem.ToString() != "")	ErrorLabel.Text = "エラー：記述形式が正しくないため読み込めません";
 				}
 			}
-			textBox6SelectedIndexChangedEventHappen = true;
+			textViewTextBoxTextChangedEventHappen = true;
 		}
 		private void textViewTextBox_TextChanged(object sender,System.EventArgs e) {
 			//テキスト表示部分で書き換えたときにも
-			if(textBox6SelectedIndexChangedEventHappen && SELECTEDINDEXPATH != -1 && itemdbListBox.SelectedIndex != -1) {
+			if(textViewTextBoxTextChangedEventHappen && SELECTEDINDEXPATH != -1 && itemdbListBox.SelectedIndex != -1) {
 				//再生スレッドを無効化
-				listBox1SelectedIndexChangedEventHappen = false;
+				itemdbListBoxSelectedIndexChangedEventHappen = false;
 				//リストボックスの行の内容を書き換える
 				itemdbListBox.Items[itemdbListBox.SelectedIndex] = textViewTextBox.Text;
 				//選択した文字列を変数に控える
@@ -506,7 +506,7 @@ namespace Item_db_read
 					} else {
 						genderComboBox.SelectedIndex = 3;
 					}
-					if(!flag_test) {
+					if(!equipPointToggled) {
 						if(IsNumeric(arr[13])) {
 							//この辺りはうまく動くのか心配な部分だらけです・・・
 							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
@@ -530,7 +530,7 @@ namespace Item_db_read
 							if(arr[13] != "") ErrorLabel.Text = "Locの記述が数字でないため無視されています";
 							equipNoBoxBits = 0;
 						}
-						flag_test = false;
+						equipPointToggled = false;
 					}
 
 					//配列番号14以上の機能
@@ -561,7 +561,7 @@ namespace Item_db_read
 				}
 				}
 				//挿入が終わったら再生スレッドを有効化
-				listBox1SelectedIndexChangedEventHappen = true;
+				itemdbListBoxSelectedIndexChangedEventHappen = true;
 			}
 		}
 
@@ -1051,7 +1051,7 @@ namespace Item_db_read
 				//↑ここまで
 
 				//リストボックス書き換え中の選択イベントを止める
-				listBox1SelectedIndexChangedEventHappen = false;
+				itemdbListBoxSelectedIndexChangedEventHappen = false;
 
 				//リストボックスの書き換え部分
 				string line =
@@ -1087,13 +1087,13 @@ namespace Item_db_read
 				}
 
 				//予見可能テキストボックスの再書き換えを行うために前にとっておいた宣墓場所で書き換えましょう
-				listBox1SelectedIndexChangedEventHappen = true;
+				itemdbListBoxSelectedIndexChangedEventHappen = true;
 				//それからselecteを整える
 				itemdbListBox.SelectedIndex = int1;
 				//テキストボックスの表示
-				textBox6SelectedIndexChangedEventHappen = false;
+				textViewTextBoxTextChangedEventHappen = false;
 				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+redineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
-				textBox6SelectedIndexChangedEventHappen = true;
+				textViewTextBoxTextChangedEventHappen = true;
 				//保存前のエラーの警告文を消しておく
 				ErrorLabel.Text = string.Empty;
 				//保存機能を有効化
@@ -1199,7 +1199,7 @@ namespace Item_db_read
 				//↑ここまで
 
 				//リストボックス書き換え中の選択イベントを止める
-				listBox1SelectedIndexChangedEventHappen = false;
+				itemdbListBoxSelectedIndexChangedEventHappen = false;
 
 				//リストボックスの書き換え部分
 				string line =
@@ -1235,13 +1235,13 @@ namespace Item_db_read
 				}
 
 				//予見可能テキストボックスの再書き換えを行うために前にとっておいた宣墓場所で書き換えましょう
-				listBox1SelectedIndexChangedEventHappen = true;
+				itemdbListBoxSelectedIndexChangedEventHappen = true;
 				//それからselecteを整える
 				itemdbListBox.SelectedIndex = int1;
 				//テキストボックスの表示
-				textBox6SelectedIndexChangedEventHappen = false;
+				textViewTextBoxTextChangedEventHappen = false;
 				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+redineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
-				textBox6SelectedIndexChangedEventHappen = true;
+				textViewTextBoxTextChangedEventHappen = true;
 				//保存前のエラーの警告文を消しておく
 				ErrorLabel.Text = string.Empty;
 				//保存機能を有効化
@@ -1623,182 +1623,182 @@ namespace Item_db_read
 
 
 		/// <summary>
-		/// Sets flag_test so that the rebuild's reselection does not redraw the checkboxes from the
+		/// Sets equipPointToggled so that the rebuild's reselection does not redraw the checkboxes from the
 		/// line while a box is being toggled.
 		/// </summary>
 		private void headTopCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check1 = true;
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = false;
-				flag_test = true;
-				if(check1 == true) {
+				headTopEditing = true;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = false;
+				equipPointToggled = true;
+				if(headTopEditing == true) {
 					ApplicationLine();
 				}
 			}
 		}
 		private void headTopCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				// Entering a box resets all checkN markers, rebuilds once, and then marks this box
+				// Entering a box clears every box's Editing marker, rebuilds once, and then marks this box
 				// as the one being edited.
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check1 = true;
+				headTopEditing = true;
 			}
 		}
 		private void headMidCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check2 = true;
+				headMidEditing = true;
 			}
 		}
 
 		private void headBottomCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
 		private void rightHandCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check4 = true;
+				rightHandEditing = true;
 			}
 		}
 		private void leftHandCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check5 = true;
+				leftHandEditing = true;
 			}
 		}
 		private void armCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check6 = true;
+				armEditing = true;
 			}
 		}
 		private void bodyCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check7 = true;
+				bodyEditing = true;
 			}
 		}
 		private void shooseCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check8 = true;
+				shooseEditing = true;
 			}
 		}
 		private void acceLeftCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check9 = true;
+				acceLeftEditing = true;
 			}
 		}
 		private void acceRightCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check10 = true;
+				acceRightEditing = true;
 			}
 		}
 		private void allowCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				check11 = true;
+				allowEditing = true;
 			}
 		}
 		private void headTopCheckBox_Leave(object sender,System.EventArgs e) {
-			// Leaving a box clears flag_test so that the next selection redraws the checkboxes
+			// Leaving a box clears equipPointToggled so that the next selection redraws the checkboxes
 			// from the line again.
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void headMidCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void headBottomCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void rightHandCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void leftHandCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void armCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void bodyCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void shooseCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void acceLeftCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void acceRightCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void allowCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
-			flag_test = false;
-			check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
+			equipPointToggled = false;
+			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void headMidCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11= check10= check9= check8= check7= check6= check5= check4= check3= check1 = false;
-				check2 = true;
-				flag_test = true;
-				if(check2 == true) {
+				allowEditing= acceRightEditing= acceLeftEditing= shooseEditing= bodyEditing= armEditing= leftHandEditing= rightHandEditing= headBottomEditing= headTopEditing = false;
+				headMidEditing = true;
+				equipPointToggled = true;
+				if(headMidEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check2 = false;
+						headMidEditing = false;
 					}
 				}
 			}
@@ -1806,13 +1806,13 @@ namespace Item_db_read
 
 		private void headBottomCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check4 = check2 = check1 = false;
-				check3 = true;
-				flag_test = true;
-				if(check3 == true) {
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headMidEditing = headTopEditing = false;
+				headBottomEditing = true;
+				equipPointToggled = true;
+				if(headBottomEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check3 = false;
+						headBottomEditing = false;
 					}
 				}
 			}
@@ -1820,13 +1820,13 @@ namespace Item_db_read
 
 		private void rightHandCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check5 = check3 = check2 = check1 = false;
-				check4 = true;
-				flag_test = true;
-				if(check4 == true) {
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				rightHandEditing = true;
+				equipPointToggled = true;
+				if(rightHandEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check4 = false;
+						rightHandEditing = false;
 					}
 				}
 			}
@@ -1834,13 +1834,13 @@ namespace Item_db_read
 
 		private void leftHandCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check9 = check8 = check7 = check6 = check4 = check3 = check2 = check1 = false;
-				check5 = true;
-				flag_test = true;
-				if(check5 == true) {
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				leftHandEditing = true;
+				equipPointToggled = true;
+				if(leftHandEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check5 = false;
+						leftHandEditing = false;
 					}
 				}
 			}
@@ -1848,13 +1848,13 @@ namespace Item_db_read
 
 		private void armCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check9 = check8 = check7 = check5 = check4 = check3 = check2 = check1 = false;
-				check6 = true;
-				flag_test = true;
-				if(check6 == true) {
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				armEditing = true;
+				equipPointToggled = true;
+				if(armEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check6 = false;
+						armEditing = false;
 					}
 				}
 			}
@@ -1862,13 +1862,13 @@ namespace Item_db_read
 		}
 		private void bodyCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check9 = check8 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-				check7 = true;
-				flag_test = true;
-				if(check7 == true) {
+				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				bodyEditing = true;
+				equipPointToggled = true;
+				if(bodyEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check7 = false;
+						bodyEditing = false;
 					}
 				}
 			}
@@ -1876,52 +1876,52 @@ namespace Item_db_read
 		}
 		private void shooseCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check9 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-				check8 = true;
-				flag_test = true;
-				if(check8 == true) {
+				allowEditing = acceRightEditing = acceLeftEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				shooseEditing = true;
+				equipPointToggled = true;
+				if(shooseEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check8 = false;
+						shooseEditing = false;
 					}
 				}
 			}
 		}
 		private void acceLeftCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-				check9 = true;
-				flag_test = true;
-				if(check9 == true) {
+				allowEditing = acceRightEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				acceLeftEditing = true;
+				equipPointToggled = true;
+				if(acceLeftEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check9 = false;
+						acceLeftEditing = false;
 					}
 				}
 			}
 		}
 		private void acceRightCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check11 = check10 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-				check10 = true;
-				flag_test = true;
-				if(check10 == true) {
+				allowEditing = acceRightEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				acceRightEditing = true;
+				equipPointToggled = true;
+				if(acceRightEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check10 = false;
+						acceRightEditing = false;
 					}
 				}
 			}
 		}
 		private void allowCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				check10 = check9 = check8 = check7 = check6 = check5 = check4 = check3 = check2 = check1 = false;
-				check11 = true;
-				flag_test = true;
-				if(check11 == true) {
+				acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				allowEditing = true;
+				equipPointToggled = true;
+				if(allowEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						check11 = false;
+						allowEditing = false;
 					}
 				}
 			}
