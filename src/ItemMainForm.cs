@@ -236,9 +236,6 @@ namespace Item_db_read
 					// the row selected at the time, which may be a blank or unreadable one.
 					SELECTEDINDEXPATH = itemdbListBox.SelectedIndex;
 					ErrorLabel.Text = string.Empty;
-					//選んだ文を変数に控える
-					string ss = itemdbListBox.SelectedItem.ToString();
-
 					//テキスト表示欄に単語を表示
 					textViewTextBox.Text = itemdbListBox.SelectedItem.ToString();
 
@@ -545,7 +542,7 @@ namespace Item_db_read
 						sb.Remove(0,1);
 						int MgEnd = (sb.ToString().IndexOf("},{"));
 						string checkSB = sb.ToString().Substring(0,MgEnd + 1);// 2を外して+1にしました 2012/0521
-						useScriptTextBox.Text = checkSB.ToString();
+						useScriptTextBox.Text = checkSB;
 					} else {
 						useScriptTextBox.Text = "{}";
 					}
@@ -964,7 +961,7 @@ namespace Item_db_read
 			if(itemdbListBox.SelectedIndex != -1 && itemdbListBox.SelectedItem != null && (itemdbListBox.SelectedItem.ToString() == "" || itemdbListBox.SelectedItem.ToString().Split(',').Length >= 20)) {
 
 				//必要な値を取ってくる
-				int int1 = itemdbListBox.SelectedIndex;
+				int selectedIndex = itemdbListBox.SelectedIndex;
 
 				//ここから
 				string type = "1";
@@ -1089,7 +1086,7 @@ namespace Item_db_read
 				//予見可能テキストボックスの再書き換えを行うために前にとっておいた宣墓場所で書き換えましょう
 				itemdbListBoxSelectedIndexChangedEventHappen = true;
 				//それからselecteを整える
-				itemdbListBox.SelectedIndex = int1;
+				itemdbListBox.SelectedIndex = selectedIndex;
 				//テキストボックスの表示
 				textViewTextBoxTextChangedEventHappen = false;
 				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+redineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
@@ -1113,10 +1110,10 @@ namespace Item_db_read
 				//undoの値を１つ有効にしておく
 				undoToolStripMenuItem.Enabled = true;
 				//undoのための情報保存を行っておきます
-				undoIndex = (int)itemdbListBox.SelectedIndex;
+				undoIndex = itemdbListBox.SelectedIndex;
 				undoLine = (string)itemdbListBox.SelectedItem;
 				//必要な値を取ってくる
-				int int1 = itemdbListBox.SelectedIndex;
+				int selectedIndex = itemdbListBox.SelectedIndex;
 
 				//ここから
 				string type = "1";
@@ -1237,7 +1234,7 @@ namespace Item_db_read
 				//予見可能テキストボックスの再書き換えを行うために前にとっておいた宣墓場所で書き換えましょう
 				itemdbListBoxSelectedIndexChangedEventHappen = true;
 				//それからselecteを整える
-				itemdbListBox.SelectedIndex = int1;
+				itemdbListBox.SelectedIndex = selectedIndex;
 				//テキストボックスの表示
 				textViewTextBoxTextChangedEventHappen = false;
 				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+redineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
@@ -1260,10 +1257,10 @@ namespace Item_db_read
 			// when the selection handler fills the boxes do not rebuild the line.
 			if(sakiyomi) {
 				//,を入れると・・・ねw
-				int tratra = (int)itemIDTextBox.Text.IndexOf(',');
+				int commaIndex = itemIDTextBox.Text.IndexOf(',');
 				// A comma would split the ID into an extra field and shift every later field. The
 				// text is restored to what it was when the box was entered.
-				if(tratra != -1) {
+				if(commaIndex != -1) {
 					MessageBox.Show("エラーの原因となるので、,キーは入力しないでください。この操作は無効になります。","禁止動作",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					//貼り付け機能対策
 					itemIDTextBox.Text = words_hozon;
@@ -2293,9 +2290,9 @@ namespace Item_db_read
 		/// Turns on or off together every edit and save command that needs a loaded item_db, along
 		/// with all the context menu items.
 		/// </summary>
-		private void FirstEnabled(bool trueorflase)
+		private void FirstEnabled(bool enabled)
 		{
-			if(trueorflase)
+			if(enabled)
 			{
 				foreach(ToolStripItem tmi in itemdbListBoxContextMenuStrip.Items) tmi.Enabled = true;
 				itemdbListBoxContextMenuStrip.Enabled = addNewLinesToolStripMenuItem.Enabled = reloadToolStripMenuItem.Enabled = resaveToolStripMenuItem.Enabled = newSaveToolStripMenuItem.Enabled = cutToolStripMenuItem.Enabled
