@@ -87,7 +87,7 @@ namespace Item_db_read
 		private System.Windows.Forms.TextBox equipTextBox;
 		private System.Windows.Forms.TextBox useScriptTextBox;
 		private System.Windows.Forms.ToolStripMenuItem delSelectLineToolStripMenuItem;
-		private System.Windows.Forms.ToolStripSeparator 新規1行追加ToolStripMenuItem;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
 		private System.Windows.Forms.ToolStripMenuItem addLineToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem delLineItemToolStripMenuItem;
@@ -2357,7 +2357,7 @@ namespace Item_db_read
 			this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
 			this.delLineItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.delSelectLineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.新規1行追加ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
+			this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
 			this.addLineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.lastAddLineMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.addNewLinesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2570,7 +2570,7 @@ namespace Item_db_read
             this.toolStripSeparator7,
             this.delLineItemToolStripMenuItem,
             this.delSelectLineToolStripMenuItem,
-            this.新規1行追加ToolStripMenuItem,
+            this.toolStripSeparator8,
             this.addLineToolStripMenuItem,
             this.lastAddLineMenuItem,
             this.addNewLinesToolStripMenuItem,
@@ -2672,10 +2672,10 @@ namespace Item_db_read
 			this.delSelectLineToolStripMenuItem.Text = "選択した行の削除(&D)";
 			this.delSelectLineToolStripMenuItem.Click += new System.EventHandler(this.選択した行の削除ToolStripMenuItem_Click);
 			// 
-			// 新規1行追加ToolStripMenuItem
+			// toolStripSeparator8
 			// 
-			this.新規1行追加ToolStripMenuItem.Name = "新規1行追加ToolStripMenuItem";
-			this.新規1行追加ToolStripMenuItem.Size = new System.Drawing.Size(259, 6);
+			this.toolStripSeparator8.Name = "toolStripSeparator8";
+			this.toolStripSeparator8.Size = new System.Drawing.Size(259, 6);
 			// 
 			// addLineToolStripMenuItem
 			// 
