@@ -77,12 +77,12 @@ namespace Item_db_read
 		private System.Windows.Forms.Label label20;
 		private System.Windows.Forms.Label label21;
 		private System.Windows.Forms.GroupBox equipPointGroupBox;
-		private System.Windows.Forms.CheckBox allowCheckBox;
+		private System.Windows.Forms.CheckBox arrowCheckBox;
 		private System.Windows.Forms.CheckBox acceRightCheckBox;
 		private System.Windows.Forms.CheckBox acceLeftCheckBox;
-		private System.Windows.Forms.CheckBox shooseCheckBox;
+		private System.Windows.Forms.CheckBox shoesCheckBox;
 		private System.Windows.Forms.CheckBox bodyCheckBox;
-		private System.Windows.Forms.TextBox redineEnableTextBox;
+		private System.Windows.Forms.TextBox refineEnableTextBox;
 		private System.Windows.Forms.TextBox viewValueTextBox;
 		private System.Windows.Forms.TextBox equipTextBox;
 		private System.Windows.Forms.TextBox useScriptTextBox;
@@ -105,14 +105,14 @@ namespace Item_db_read
 		private System.Windows.Forms.ToolStripMenuItem cutToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem copyToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-		private System.Windows.Forms.ToolStripMenuItem pastToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem pasteToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem cutContextToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem copyContextToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem pastContextToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem pasteContextToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
 		private System.Windows.Forms.ToolStripMenuItem addNewLinesToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem repastToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem repastContextToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem repasteToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem repasteContextToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem addLinesToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem searchToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
@@ -140,8 +140,8 @@ namespace Item_db_read
 		private System.Windows.Forms.TextBox jobLimitTextBox;
 		private System.Windows.Forms.ListBox itemdbListBox;
 		private System.Windows.Forms.ToolStripMenuItem individualSaveToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem itemdbtxtSabeOnlyToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem itemdb2txtSabeOnlyToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem itemdbtxtSaveOnlyToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem itemdb2txtSaveOnlyToolStripMenuItem;
 
 		private bool sakiyomi = false;
 		private int equipNoBoxBits = 0;//Locのうちチェックボックスのないビット(衣装など)を書き戻すために控えておく
@@ -154,10 +154,10 @@ namespace Item_db_read
 		private bool leftHandEditing = false;
 		private bool armEditing = false;
 		private bool bodyEditing = false;
-		private bool shooseEditing = false;
+		private bool shoesEditing = false;
 		private bool acceLeftEditing = false;
 		private bool acceRightEditing = false;
-		private bool allowEditing = false;
+		private bool arrowEditing = false;
 		private System.ComponentModel.IContainer components = null;
 
 
@@ -204,7 +204,7 @@ namespace Item_db_read
 						//検索/置換対応
 						FirstEnabled(true);
 						//個別保存で追加
-						itemdbtxtSabeOnlyToolStripMenuItem.Enabled = true;
+						itemdbtxtSaveOnlyToolStripMenuItem.Enabled = true;
 					}
 				} catch(Exception ex) {
 					textLoadCheck = false;
@@ -331,7 +331,7 @@ namespace Item_db_read
 					if(!equipPointToggled) {
 						if(IsNumeric(q[13])) {
 							//この辺りはうまく動くのか心配な部分だらけです・・・
-							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
+							headTopCheckBox.Checked = arrowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shoesCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 							//表示機能
 							int b = Convert.ToInt32(q[13]);
 							// Decodes the location bitmask from the highest bit down, subtracting
@@ -341,11 +341,11 @@ namespace Item_db_read
 							// are set aside first and written back as they were.
 							equipNoBoxBits = b & ~((0x1 << 15) | 0x3FF);
 							b -= equipNoBoxBits;
-							if(b >= (0x1 << 15)) { allowCheckBox.Checked = true;b -= (0x1 << 15); }
+							if(b >= (0x1 << 15)) { arrowCheckBox.Checked = true;b -= (0x1 << 15); }
 							if(b >= (0x1 << 9)) { headMidCheckBox.Checked = true;b -= (0x1 << 9); }//新ID体系
 							if(b >= (0x1 << 8)) { headTopCheckBox.Checked = true;b -= (0x1 << 8); }
 							if(b >= (0x1 << 7)) { acceLeftCheckBox.Checked = true;b -= (0x1 << 7); }//アクセサリ左
-							if(b >= (0x1 << 6)) { shooseCheckBox.Checked = true;b -= (0x1 << 6); }	//足
+							if(b >= (0x1 << 6)) { shoesCheckBox.Checked = true;b -= (0x1 << 6); }	//足
 							if(b >= (0x1 << 5)) { leftHandCheckBox.Checked = true;b -= ( 0x1 << 5); }//左手
 							if(b >= (0x1 << 4)) { bodyCheckBox.Checked = true;b -= (0x1 << 4); }//体
 							if(b >= (0x1 << 3)) { acceRightCheckBox.Checked = true;b -= (0x1 << 3); }//アクセサリ右
@@ -354,7 +354,7 @@ namespace Item_db_read
 							if(b >= (0x1 << 0)) { headBottomCheckBox.Checked = true;b -= (0x1 << 0); }
 						} else {
 							//問題（持ち物防具の類では宣言をいれてないとエラーの可能性あり
-							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
+							headTopCheckBox.Checked = arrowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shoesCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 							// An empty location field is normal for non-equipment items and raises
 							// no message. Only text that is not numeric is reported.
 							if(q[13] != "") ErrorLabel.Text = "Locの記述が数字でないため無視されています";
@@ -366,7 +366,7 @@ namespace Item_db_read
 					weaponLvTextBox.Text = q[14];
 					equipEnableLvTextBox.Text = q[15];
 					viewValueTextBox.Text = q[16];
-					redineEnableTextBox.Text = q[17];
+					refineEnableTextBox.Text = q[17];
 
 					// Splitting on '{' gives 2 or more parts only when at least one script brace
 					// exists. Otherwise both script boxes show "{}".
@@ -409,8 +409,8 @@ namespace Item_db_read
 					}
 				} else {
 					ErrorLabel.Text = string.Empty;
-					itemIDTextBox.Text = eNameTextBox.Text = jNameTextBox.Text = jobLimitTextBox.Text = priceTextBox.Text = textViewTextBox.Text = sellCheckTextBox.Text = atkTextBox.Text = slotTextBox.Text = weightTextBox.Text = defTextBox.Text = rangeTextBox.Text = weaponLvTextBox.Text = equipEnableLvTextBox.Text = redineEnableTextBox.Text = viewValueTextBox.Text = equipTextBox.Text = useScriptTextBox.Text = "";
-					headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
+					itemIDTextBox.Text = eNameTextBox.Text = jNameTextBox.Text = jobLimitTextBox.Text = priceTextBox.Text = textViewTextBox.Text = sellCheckTextBox.Text = atkTextBox.Text = slotTextBox.Text = weightTextBox.Text = defTextBox.Text = rangeTextBox.Text = weaponLvTextBox.Text = equipEnableLvTextBox.Text = refineEnableTextBox.Text = viewValueTextBox.Text = equipTextBox.Text = useScriptTextBox.Text = "";
+					headTopCheckBox.Checked = arrowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shoesCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 					equipNoBoxBits = 0;
 					typeSelectComboBox.SelectedIndex = 10;
 					genderComboBox.SelectedIndex = 3;
@@ -506,15 +506,15 @@ namespace Item_db_read
 					if(!equipPointToggled) {
 						if(IsNumeric(arr[13])) {
 							//この辺りはうまく動くのか心配な部分だらけです・・・
-							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
+							headTopCheckBox.Checked = arrowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shoesCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 							int b = Convert.ToInt32(arr[13]);
 							equipNoBoxBits = b & ~((0x1 << 15) | 0x3FF);
 							b -= equipNoBoxBits;
-							if(b >= (0x1 << 15)) { allowCheckBox.Checked = true;b -= (0x1 << 15); }
+							if(b >= (0x1 << 15)) { arrowCheckBox.Checked = true;b -= (0x1 << 15); }
 							if(b >= (0x1 << 9)) { headMidCheckBox.Checked = true;b -= (0x1 << 9); }
 							if(b >= (0x1 << 8)) { headTopCheckBox.Checked = true;b -= (0x1 << 8); }
 							if(b >= (0x1 << 7)) { acceLeftCheckBox.Checked = true;b -= (0x1 << 7); }
-							if(b >= (0x1 << 6)) { shooseCheckBox.Checked = true;b -= (0x1 << 6); }
+							if(b >= (0x1 << 6)) { shoesCheckBox.Checked = true;b -= (0x1 << 6); }
 							if(b >= (0x1 << 5)) { leftHandCheckBox.Checked = true;b -= (0x1 << 5); }
 							if(b >= (0x1 << 4)) { bodyCheckBox.Checked = true;b -= (0x1 << 4); }
 							if(b >= (0x1 << 3)) { acceRightCheckBox.Checked = true;b -= (0x1 << 3); }
@@ -523,7 +523,7 @@ namespace Item_db_read
 							if(b >= (0x1 << 0)) { headBottomCheckBox.Checked = true;b -= (0x1 << 0); }
 						} else {
 							//問題（持ち物防具の類では宣言をいれてないとエラーの可能性あり
-							headTopCheckBox.Checked = allowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shooseCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
+							headTopCheckBox.Checked = arrowCheckBox.Checked = headMidCheckBox.Checked = rightHandCheckBox.Checked = leftHandCheckBox.Checked = armCheckBox.Checked = bodyCheckBox.Checked = shoesCheckBox.Checked = acceLeftCheckBox.Checked = acceRightCheckBox.Checked = false;
 							if(arr[13] != "") ErrorLabel.Text = "Locの記述が数字でないため無視されています";
 							equipNoBoxBits = 0;
 						}
@@ -534,7 +534,7 @@ namespace Item_db_read
 					weaponLvTextBox.Text = arr[14];
 					equipEnableLvTextBox.Text = arr[15];
 					viewValueTextBox.Text = arr[16];
-					redineEnableTextBox.Text = arr[17];
+					refineEnableTextBox.Text = arr[17];
 					if(itemdbListBox.SelectedItem.ToString().Split('{').Length >= 2 && itemdbListBox.SelectedItem.ToString().IndexOf(",{") != -1) {
 						//使用スクリプトの動作部分
 						int MgStart = itemdbListBox.SelectedItem.ToString().IndexOf(",{");
@@ -789,7 +789,7 @@ namespace Item_db_read
 									//検索/置換対応
 									FirstEnabled(true);
 									//個別保存で追加
-									itemdbtxtSabeOnlyToolStripMenuItem.Enabled = true;
+									itemdbtxtSaveOnlyToolStripMenuItem.Enabled = true;
 								}
 							}
 							else filePath = string.Empty;
@@ -820,7 +820,7 @@ namespace Item_db_read
 									// itemdb2LoadDone is what makes every save path include
 									// item_db2.txt.
 									itemdb2LoadDone = true;	//保存時のためにdone指定
-									itemdb2txtSabeOnlyToolStripMenuItem.Enabled = true;
+									itemdb2txtSaveOnlyToolStripMenuItem.Enabled = true;
 								}
 							}
 							else itemdb2FilePath = string.Empty;
@@ -1032,10 +1032,10 @@ namespace Item_db_read
 				if(leftHandCheckBox.Checked)equip += (0x1 << 5);
 				if(armCheckBox.Checked)equip += (0x1 << 2);//2013年までの旧システムでは0b1 << 19
 				if(bodyCheckBox.Checked)equip += (0x1 << 4);
-				if(shooseCheckBox.Checked)equip += (0x1 << 6);
+				if(shoesCheckBox.Checked)equip += (0x1 << 6);
 				if(acceLeftCheckBox.Checked)equip += (0x1 << 7);//2013年までの旧システムでは0b1 << 20
 				if(acceRightCheckBox.Checked)equip += (0x1 << 3);//2013年までの旧システムでは0b1 << 20
-				if(allowCheckBox.Checked)equip += (0x1 << 15);
+				if(arrowCheckBox.Checked)equip += (0x1 << 15);
 				//装備箇所のビット演算チェック状態
 				if(equip != 0)
 				{
@@ -1069,7 +1069,7 @@ namespace Item_db_read
 				weaponLvTextBox.Text+","+
 				equipEnableLvTextBox.Text+","+
 				viewValueTextBox.Text+","+
-				redineEnableTextBox.Text;
+				refineEnableTextBox.Text;
 
 				//useScriptとequipScriptの両方が空欄でなかったら
 				if(useScriptTextBox.Text != "" && equipTextBox.Text != ""){
@@ -1089,7 +1089,7 @@ namespace Item_db_read
 				itemdbListBox.SelectedIndex = selectedIndex;
 				//テキストボックスの表示
 				textViewTextBoxTextChangedEventHappen = false;
-				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+redineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
+				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+refineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
 				textViewTextBoxTextChangedEventHappen = true;
 				//保存前のエラーの警告文を消しておく
 				ErrorLabel.Text = string.Empty;
@@ -1180,10 +1180,10 @@ namespace Item_db_read
 				if(leftHandCheckBox.Checked)equip += (0x1 << 5);
 				if(armCheckBox.Checked)equip += (0x1 << 2);//2013年までの旧システムでは0b1 << 19
 				if(bodyCheckBox.Checked)equip += (0x1 << 4);
-				if(shooseCheckBox.Checked)equip += (0x1 << 6);
+				if(shoesCheckBox.Checked)equip += (0x1 << 6);
 				if(acceLeftCheckBox.Checked)equip += (0x1 << 7);//2013年までの旧システムでは0b1 << 20
 				if(acceRightCheckBox.Checked)equip += (0x1 << 3);//2013年までの旧システムでは0b1 << 20
-				if(allowCheckBox.Checked)equip += (0x1 << 15);
+				if(arrowCheckBox.Checked)equip += (0x1 << 15);
 				//装備箇所のビット演算チェック状態
 				if(equip != 0)
 				{
@@ -1217,7 +1217,7 @@ namespace Item_db_read
 				weaponLvTextBox.Text+","+
 				equipEnableLvTextBox.Text+","+
 				viewValueTextBox.Text+","+
-				redineEnableTextBox.Text;
+				refineEnableTextBox.Text;
 							
 				//useScriptとequipScriptの両方が空欄でなかったら
 				if(useScriptTextBox.Text != "" && equipTextBox.Text != ""){
@@ -1237,7 +1237,7 @@ namespace Item_db_read
 				itemdbListBox.SelectedIndex = selectedIndex;
 				//テキストボックスの表示
 				textViewTextBoxTextChangedEventHappen = false;
-				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+redineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
+				textViewTextBox.Text = itemIDTextBox.Text+","+eNameTextBox.Text+","+jNameTextBox.Text+","+type+","+priceTextBox.Text+","+sellCheckTextBox.Text+","+weightTextBox.Text+","+atkTextBox.Text+","+defTextBox.Text+","+rangeTextBox.Text+","+slotTextBox.Text+","+jobLimitTextBox.Text+","+sex+","+equipPlace+","+weaponLvTextBox.Text+","+equipEnableLvTextBox.Text+","+viewValueTextBox.Text+","+refineEnableTextBox.Text+","+useScriptTextBox.Text+","+equipTextBox.Text;
 				textViewTextBoxTextChangedEventHappen = true;
 				//保存前のエラーの警告文を消しておく
 				ErrorLabel.Text = string.Empty;
@@ -1330,7 +1330,7 @@ namespace Item_db_read
 		private void weaponLvTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
-		private void redineEnableTextBox_Leave(object sender,System.EventArgs e) {
+		private void refineEnableTextBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 		}
 		private void viewValueTextBox_Leave(object sender,System.EventArgs e) {
@@ -1412,7 +1412,7 @@ namespace Item_db_read
 				sakiyomi = true;
 			}
 		}
-		private void redineEnableTextBox_Enter(object sender,System.EventArgs e) {
+		private void refineEnableTextBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1512,7 +1512,7 @@ namespace Item_db_read
 				sakiyomi = true;
 			}
 		}
-		private void redineEnableTextBox_TextChanged(object sender,System.EventArgs e) {
+		private void refineEnableTextBox_TextChanged(object sender,System.EventArgs e) {
 			if(sakiyomi && itemdbListBox.SelectedItem != null && itemdbListBox.SelectedIndex != -1) {
 				ApplicationLine();
 				sakiyomi = true;
@@ -1626,7 +1626,7 @@ namespace Item_db_read
 		private void headTopCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
 				headTopEditing = true;
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = false;
 				equipPointToggled = true;
 				if(headTopEditing == true) {
 					ApplicationLine();
@@ -1637,7 +1637,7 @@ namespace Item_db_read
 			if(itemdbListBox.SelectedItem != null) {
 				// Entering a box clears every box's Editing marker, rebuilds once, and then marks this box
 				// as the one being edited.
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				headTopEditing = true;
@@ -1645,7 +1645,7 @@ namespace Item_db_read
 		}
 		private void headMidCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				headMidEditing = true;
@@ -1654,14 +1654,14 @@ namespace Item_db_read
 
 		private void headBottomCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 			}
 		}
 		private void rightHandCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				rightHandEditing = true;
@@ -1669,7 +1669,7 @@ namespace Item_db_read
 		}
 		private void leftHandCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				leftHandEditing = true;
@@ -1677,7 +1677,7 @@ namespace Item_db_read
 		}
 		private void armCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				armEditing = true;
@@ -1685,23 +1685,23 @@ namespace Item_db_read
 		}
 		private void bodyCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				bodyEditing = true;
 			}
 		}
-		private void shooseCheckBox_Enter(object sender,System.EventArgs e) {
+		private void shoesCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				shooseEditing = true;
+				shoesEditing = true;
 			}
 		}
 		private void acceLeftCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				acceLeftEditing = true;
@@ -1709,18 +1709,18 @@ namespace Item_db_read
 		}
 		private void acceRightCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
 				acceRightEditing = true;
 			}
 		}
-		private void allowCheckBox_Enter(object sender,System.EventArgs e) {
+		private void arrowCheckBox_Enter(object sender,System.EventArgs e) {
 			if(itemdbListBox.SelectedItem != null) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				ApplicationLine();
 				sakiyomi = true;
-				allowEditing = true;
+				arrowEditing = true;
 			}
 		}
 		private void headTopCheckBox_Leave(object sender,System.EventArgs e) {
@@ -1728,68 +1728,68 @@ namespace Item_db_read
 			// from the line again.
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void headMidCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void headBottomCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void rightHandCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void leftHandCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void armCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void bodyCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
-		private void shooseCheckBox_Leave(object sender,System.EventArgs e) {
+		private void shoesCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void acceLeftCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
 		private void acceRightCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 
-		private void allowCheckBox_Leave(object sender,System.EventArgs e) {
+		private void arrowCheckBox_Leave(object sender,System.EventArgs e) {
 			sakiyomi = false;
 			equipPointToggled = false;
-			allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+			arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 		}
 		private void headMidCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing= acceRightEditing= acceLeftEditing= shooseEditing= bodyEditing= armEditing= leftHandEditing= rightHandEditing= headBottomEditing= headTopEditing = false;
+				arrowEditing= acceRightEditing= acceLeftEditing= shoesEditing= bodyEditing= armEditing= leftHandEditing= rightHandEditing= headBottomEditing= headTopEditing = false;
 				headMidEditing = true;
 				equipPointToggled = true;
 				if(headMidEditing == true) {
@@ -1803,7 +1803,7 @@ namespace Item_db_read
 
 		private void headBottomCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headMidEditing = headTopEditing = false;
 				headBottomEditing = true;
 				equipPointToggled = true;
 				if(headBottomEditing == true) {
@@ -1817,7 +1817,7 @@ namespace Item_db_read
 
 		private void rightHandCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				rightHandEditing = true;
 				equipPointToggled = true;
 				if(rightHandEditing == true) {
@@ -1831,7 +1831,7 @@ namespace Item_db_read
 
 		private void leftHandCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				leftHandEditing = true;
 				equipPointToggled = true;
 				if(leftHandEditing == true) {
@@ -1845,7 +1845,7 @@ namespace Item_db_read
 
 		private void armCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				armEditing = true;
 				equipPointToggled = true;
 				if(armEditing == true) {
@@ -1859,7 +1859,7 @@ namespace Item_db_read
 		}
 		private void bodyCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = acceLeftEditing = shooseEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = acceLeftEditing = shoesEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				bodyEditing = true;
 				equipPointToggled = true;
 				if(bodyEditing == true) {
@@ -1871,22 +1871,22 @@ namespace Item_db_read
 			}
 
 		}
-		private void shooseCheckBox_CheckedChanged(object sender,System.EventArgs e) {
+		private void shoesCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = acceLeftEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
-				shooseEditing = true;
+				arrowEditing = acceRightEditing = acceLeftEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				shoesEditing = true;
 				equipPointToggled = true;
-				if(shooseEditing == true) {
+				if(shoesEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						shooseEditing = false;
+						shoesEditing = false;
 					}
 				}
 			}
 		}
 		private void acceLeftCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				acceLeftEditing = true;
 				equipPointToggled = true;
 				if(acceLeftEditing == true) {
@@ -1899,7 +1899,7 @@ namespace Item_db_read
 		}
 		private void acceRightCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				allowEditing = acceRightEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = acceRightEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
 				acceRightEditing = true;
 				equipPointToggled = true;
 				if(acceRightEditing == true) {
@@ -1910,15 +1910,15 @@ namespace Item_db_read
 				}
 			}
 		}
-		private void allowCheckBox_CheckedChanged(object sender,System.EventArgs e) {
+		private void arrowCheckBox_CheckedChanged(object sender,System.EventArgs e) {
 			if(sakiyomi) {
-				acceRightEditing = acceLeftEditing = shooseEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
-				allowEditing = true;
+				acceRightEditing = acceLeftEditing = shoesEditing = bodyEditing = armEditing = leftHandEditing = rightHandEditing = headBottomEditing = headMidEditing = headTopEditing = false;
+				arrowEditing = true;
 				equipPointToggled = true;
-				if(allowEditing == true) {
+				if(arrowEditing == true) {
 					if(itemdbListBox.SelectedItem != null) {
 						ApplicationLine();
-						allowEditing = false;
+						arrowEditing = false;
 					}
 				}
 			}
@@ -2034,7 +2034,7 @@ namespace Item_db_read
 		/// <summary>
 		/// 貼り付け  2014/0405改造　クリップボードの公認を挿入した部分
 		/// </summary>
-		private void pastToolStripMenuItem_Click(object sender,System.EventArgs e) {
+		private void pasteToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			if(itemdbListBox.Enabled && itemdbListBox.SelectedIndex != -1) {
 				//テキスト形式のみ受け入れるようにこの部分で定義する
 				if(Clipboard.GetDataObject().GetDataPresent(DataFormats.Text)) {
@@ -2067,7 +2067,7 @@ namespace Item_db_read
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void repastToolStripMenuItem_Click(object sender,System.EventArgs e) {
+		private void repasteToolStripMenuItem_Click(object sender,System.EventArgs e) {
 			//複数使うので挿入
 			try {
 				if(itemdbListBox.Enabled) {
@@ -2160,7 +2160,7 @@ namespace Item_db_read
 						}
 						itemdb2SettingButton.Enabled = true;	//読み込めたらボタン有効化
 						itemdb2LoadDone = true;	//保存時のためにdone指定
-						itemdb2txtSabeOnlyToolStripMenuItem.Enabled = true;
+						itemdb2txtSaveOnlyToolStripMenuItem.Enabled = true;
 					}
 				}
 			} catch(Exception ex) {
@@ -2185,7 +2185,7 @@ namespace Item_db_read
 		#endregion
 
 		#region 個別保存/TXTのみ
-		private void itemdbtxtSabeOnlyToolStripMenuItem_Click(object sender,EventArgs e) {
+		private void itemdbtxtSaveOnlyToolStripMenuItem_Click(object sender,EventArgs e) {
 			try {
 				//パス指定できる状態にしておかないとヌル入ることがあるので判定機能を挿入
 				if(filePath != null) {
@@ -2226,7 +2226,7 @@ namespace Item_db_read
 			}
 		}
 
-		private void itemdb2txtSabeOnlyToolStripMenuItem_Click(object sender,EventArgs e) {
+		private void itemdb2txtSaveOnlyToolStripMenuItem_Click(object sender,EventArgs e) {
 			try {
 				//改めてitemdb2FilePathが確定しているかどうかを確認する
 				if(itemdb2FilePath != null) {
@@ -2282,8 +2282,8 @@ namespace Item_db_read
 			// item_db2 add to or read this collection.
 			itemdb2Collection = new StringCollection();//itemdb2Collectionの実体が宣言されていなければOpenやSaveができないのでここで挿入
 			// The context items reuse the Edit menu handlers, so both menus behave the same way.
-			pastContextToolStripMenuItem.Click += new EventHandler(pastToolStripMenuItem_Click);//貼り付けのためにここで宣言
-			repastContextToolStripMenuItem.Click += new EventHandler(repastToolStripMenuItem_Click);//上書き貼り付けがあるとき
+			pasteContextToolStripMenuItem.Click += new EventHandler(pasteToolStripMenuItem_Click);//貼り付けのためにここで宣言
+			repasteContextToolStripMenuItem.Click += new EventHandler(repasteToolStripMenuItem_Click);//上書き貼り付けがあるとき
 			lastAddLineContextToolStripMenuItem.Click += new EventHandler(lastAddLineMenuItem_Click);//末尾追加がないとき
 		}
 		/// <summary>
@@ -2296,14 +2296,14 @@ namespace Item_db_read
 			{
 				foreach(ToolStripItem tmi in itemdbListBoxContextMenuStrip.Items) tmi.Enabled = true;
 				itemdbListBoxContextMenuStrip.Enabled = addNewLinesToolStripMenuItem.Enabled = reloadToolStripMenuItem.Enabled = resaveToolStripMenuItem.Enabled = newSaveToolStripMenuItem.Enabled = cutToolStripMenuItem.Enabled
-				= searchToolStripMenuItem.Enabled = copyToolStripMenuItem.Enabled = pastToolStripMenuItem.Enabled = repastToolStripMenuItem.Enabled = delLineItemToolStripMenuItem.Enabled = delSelectLineToolStripMenuItem.Enabled
+				= searchToolStripMenuItem.Enabled = copyToolStripMenuItem.Enabled = pasteToolStripMenuItem.Enabled = repasteToolStripMenuItem.Enabled = delLineItemToolStripMenuItem.Enabled = delSelectLineToolStripMenuItem.Enabled
 				= addLineToolStripMenuItem.Enabled = lastAddLineMenuItem.Enabled	 = true;
 			}
 			else
 			{
 				foreach(ToolStripItem tmi in itemdbListBoxContextMenuStrip.Items) tmi.Enabled = false;
 				itemdbListBoxContextMenuStrip.Enabled = addNewLinesToolStripMenuItem.Enabled = reloadToolStripMenuItem.Enabled = resaveToolStripMenuItem.Enabled = newSaveToolStripMenuItem.Enabled = cutToolStripMenuItem.Enabled
-				= searchToolStripMenuItem.Enabled = copyToolStripMenuItem.Enabled = pastToolStripMenuItem.Enabled = repastToolStripMenuItem.Enabled = delLineItemToolStripMenuItem.Enabled = delSelectLineToolStripMenuItem.Enabled
+				= searchToolStripMenuItem.Enabled = copyToolStripMenuItem.Enabled = pasteToolStripMenuItem.Enabled = repasteToolStripMenuItem.Enabled = delLineItemToolStripMenuItem.Enabled = delSelectLineToolStripMenuItem.Enabled
 				= addLineToolStripMenuItem.Enabled = lastAddLineMenuItem.Enabled = false;
 			}
 
@@ -2340,8 +2340,8 @@ namespace Item_db_read
 			this.reloadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.resaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.individualSaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.itemdbtxtSabeOnlyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.itemdb2txtSabeOnlyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.itemdbtxtSaveOnlyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.itemdb2txtSaveOnlyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.newSaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2352,8 +2352,8 @@ namespace Item_db_read
 			this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
 			this.cutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.copyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.pastToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.repastToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.pasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.repasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
 			this.delLineItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.delSelectLineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2370,8 +2370,8 @@ namespace Item_db_read
 			this.itemdbListBoxContextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.cutContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.copyContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.pastContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.repastContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.pasteContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.repasteContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
 			this.lineDelContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.delLineItemContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2412,7 +2412,7 @@ namespace Item_db_read
 			this.genderComboBox = new System.Windows.Forms.ComboBox();
 			this.weaponGroupBox = new System.Windows.Forms.GroupBox();
 			this.viewValueTextBox = new System.Windows.Forms.TextBox();
-			this.redineEnableTextBox = new System.Windows.Forms.TextBox();
+			this.refineEnableTextBox = new System.Windows.Forms.TextBox();
 			this.label20 = new System.Windows.Forms.Label();
 			this.label18 = new System.Windows.Forms.Label();
 			this.headTopCheckBox = new System.Windows.Forms.CheckBox();
@@ -2425,10 +2425,10 @@ namespace Item_db_read
 			this.label19 = new System.Windows.Forms.Label();
 			this.label21 = new System.Windows.Forms.Label();
 			this.equipPointGroupBox = new System.Windows.Forms.GroupBox();
-			this.allowCheckBox = new System.Windows.Forms.CheckBox();
+			this.arrowCheckBox = new System.Windows.Forms.CheckBox();
 			this.acceRightCheckBox = new System.Windows.Forms.CheckBox();
 			this.acceLeftCheckBox = new System.Windows.Forms.CheckBox();
-			this.shooseCheckBox = new System.Windows.Forms.CheckBox();
+			this.shoesCheckBox = new System.Windows.Forms.CheckBox();
 			this.bodyCheckBox = new System.Windows.Forms.CheckBox();
 			this.equipTextBox = new System.Windows.Forms.TextBox();
 			this.useScriptTextBox = new System.Windows.Forms.TextBox();
@@ -2512,27 +2512,27 @@ namespace Item_db_read
 			// individualSaveToolStripMenuItem
 			// 
 			this.individualSaveToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.itemdbtxtSabeOnlyToolStripMenuItem,
-            this.itemdb2txtSabeOnlyToolStripMenuItem});
+            this.itemdbtxtSaveOnlyToolStripMenuItem,
+            this.itemdb2txtSaveOnlyToolStripMenuItem});
 			this.individualSaveToolStripMenuItem.Name = "individualSaveToolStripMenuItem";
 			this.individualSaveToolStripMenuItem.Size = new System.Drawing.Size(227, 22);
 			this.individualSaveToolStripMenuItem.Text = "個別保存";
 			// 
-			// itemdbtxtSabeOnlyToolStripMenuItem
+			// itemdbtxtSaveOnlyToolStripMenuItem
 			// 
-			this.itemdbtxtSabeOnlyToolStripMenuItem.Enabled = false;
-			this.itemdbtxtSabeOnlyToolStripMenuItem.Name = "itemdbtxtSabeOnlyToolStripMenuItem";
-			this.itemdbtxtSabeOnlyToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-			this.itemdbtxtSabeOnlyToolStripMenuItem.Text = "item_db.txt";
-			this.itemdbtxtSabeOnlyToolStripMenuItem.Click += new System.EventHandler(this.itemdbtxtSabeOnlyToolStripMenuItem_Click);
+			this.itemdbtxtSaveOnlyToolStripMenuItem.Enabled = false;
+			this.itemdbtxtSaveOnlyToolStripMenuItem.Name = "itemdbtxtSaveOnlyToolStripMenuItem";
+			this.itemdbtxtSaveOnlyToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+			this.itemdbtxtSaveOnlyToolStripMenuItem.Text = "item_db.txt";
+			this.itemdbtxtSaveOnlyToolStripMenuItem.Click += new System.EventHandler(this.itemdbtxtSaveOnlyToolStripMenuItem_Click);
 			// 
-			// itemdb2txtSabeOnlyToolStripMenuItem
+			// itemdb2txtSaveOnlyToolStripMenuItem
 			// 
-			this.itemdb2txtSabeOnlyToolStripMenuItem.Enabled = false;
-			this.itemdb2txtSabeOnlyToolStripMenuItem.Name = "itemdb2txtSabeOnlyToolStripMenuItem";
-			this.itemdb2txtSabeOnlyToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-			this.itemdb2txtSabeOnlyToolStripMenuItem.Text = "item_db2.txt";
-			this.itemdb2txtSabeOnlyToolStripMenuItem.Click += new System.EventHandler(this.itemdb2txtSabeOnlyToolStripMenuItem_Click);
+			this.itemdb2txtSaveOnlyToolStripMenuItem.Enabled = false;
+			this.itemdb2txtSaveOnlyToolStripMenuItem.Name = "itemdb2txtSaveOnlyToolStripMenuItem";
+			this.itemdb2txtSaveOnlyToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+			this.itemdb2txtSaveOnlyToolStripMenuItem.Text = "item_db2.txt";
+			this.itemdb2txtSaveOnlyToolStripMenuItem.Click += new System.EventHandler(this.itemdb2txtSaveOnlyToolStripMenuItem_Click);
 			// 
 			// newSaveToolStripMenuItem
 			// 
@@ -2565,8 +2565,8 @@ namespace Item_db_read
             this.toolStripSeparator3,
             this.cutToolStripMenuItem,
             this.copyToolStripMenuItem,
-            this.pastToolStripMenuItem,
-            this.repastToolStripMenuItem,
+            this.pasteToolStripMenuItem,
+            this.repasteToolStripMenuItem,
             this.toolStripSeparator7,
             this.delLineItemToolStripMenuItem,
             this.delSelectLineToolStripMenuItem,
@@ -2629,25 +2629,25 @@ namespace Item_db_read
 			this.copyToolStripMenuItem.Text = "コピー(&C)";
 			this.copyToolStripMenuItem.Click += new System.EventHandler(this.copyToolStripMenuItem_Click);
 			// 
-			// pastToolStripMenuItem
+			// pasteToolStripMenuItem
 			// 
-			this.pastToolStripMenuItem.Enabled = false;
-			this.pastToolStripMenuItem.Name = "pastToolStripMenuItem";
-			this.pastToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+V";
-			this.pastToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.V | System.Windows.Forms.Keys.Control)));
-			this.pastToolStripMenuItem.Size = new System.Drawing.Size(262, 22);
-			this.pastToolStripMenuItem.Text = "貼り付け(&P)";
-			this.pastToolStripMenuItem.Click += new System.EventHandler(this.pastToolStripMenuItem_Click);
+			this.pasteToolStripMenuItem.Enabled = false;
+			this.pasteToolStripMenuItem.Name = "pasteToolStripMenuItem";
+			this.pasteToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+V";
+			this.pasteToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.V | System.Windows.Forms.Keys.Control)));
+			this.pasteToolStripMenuItem.Size = new System.Drawing.Size(262, 22);
+			this.pasteToolStripMenuItem.Text = "貼り付け(&P)";
+			this.pasteToolStripMenuItem.Click += new System.EventHandler(this.pasteToolStripMenuItem_Click);
 			// 
-			// repastToolStripMenuItem
+			// repasteToolStripMenuItem
 			// 
-			this.repastToolStripMenuItem.Enabled = false;
-			this.repastToolStripMenuItem.Name = "repastToolStripMenuItem";
-			this.repastToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Y";
-			this.repastToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Y | System.Windows.Forms.Keys.Control)));
-			this.repastToolStripMenuItem.Size = new System.Drawing.Size(262, 22);
-			this.repastToolStripMenuItem.Text = "上書き貼り付け(&F)";
-			this.repastToolStripMenuItem.Click += new System.EventHandler(this.repastToolStripMenuItem_Click);
+			this.repasteToolStripMenuItem.Enabled = false;
+			this.repasteToolStripMenuItem.Name = "repasteToolStripMenuItem";
+			this.repasteToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Y";
+			this.repasteToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Y | System.Windows.Forms.Keys.Control)));
+			this.repasteToolStripMenuItem.Size = new System.Drawing.Size(262, 22);
+			this.repasteToolStripMenuItem.Text = "上書き貼り付け(&F)";
+			this.repasteToolStripMenuItem.Click += new System.EventHandler(this.repasteToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator7
 			// 
@@ -2762,8 +2762,8 @@ namespace Item_db_read
 			this.itemdbListBoxContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.cutContextToolStripMenuItem,
             this.copyContextToolStripMenuItem,
-            this.pastContextToolStripMenuItem,
-            this.repastContextToolStripMenuItem,
+            this.pasteContextToolStripMenuItem,
+            this.repasteContextToolStripMenuItem,
             this.toolStripSeparator9,
             this.lineDelContextToolStripMenuItem,
             this.delLineItemContextToolStripMenuItem,
@@ -2790,19 +2790,19 @@ namespace Item_db_read
 			this.copyContextToolStripMenuItem.Text = "コピー(&C)";
 			this.copyContextToolStripMenuItem.Click += new System.EventHandler(this.copyContextToolStripMenuItem_Click);
 			// 
-			// pastContextToolStripMenuItem
+			// pasteContextToolStripMenuItem
 			// 
-			this.pastContextToolStripMenuItem.Enabled = false;
-			this.pastContextToolStripMenuItem.Name = "pastContextToolStripMenuItem";
-			this.pastContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
-			this.pastContextToolStripMenuItem.Text = "貼り付け(&P)";
+			this.pasteContextToolStripMenuItem.Enabled = false;
+			this.pasteContextToolStripMenuItem.Name = "pasteContextToolStripMenuItem";
+			this.pasteContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
+			this.pasteContextToolStripMenuItem.Text = "貼り付け(&P)";
 			// 
-			// repastContextToolStripMenuItem
+			// repasteContextToolStripMenuItem
 			// 
-			this.repastContextToolStripMenuItem.Enabled = false;
-			this.repastContextToolStripMenuItem.Name = "repastContextToolStripMenuItem";
-			this.repastContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
-			this.repastContextToolStripMenuItem.Text = "上書き貼り付け(&F)";
+			this.repasteContextToolStripMenuItem.Enabled = false;
+			this.repasteContextToolStripMenuItem.Name = "repasteContextToolStripMenuItem";
+			this.repasteContextToolStripMenuItem.Size = new System.Drawing.Size(178, 22);
+			this.repasteContextToolStripMenuItem.Text = "上書き貼り付け(&F)";
 			// 
 			// toolStripSeparator9
 			// 
@@ -3162,7 +3162,7 @@ namespace Item_db_read
 			// weaponGroupBox
 			// 
 			this.weaponGroupBox.Controls.Add(this.viewValueTextBox);
-			this.weaponGroupBox.Controls.Add(this.redineEnableTextBox);
+			this.weaponGroupBox.Controls.Add(this.refineEnableTextBox);
 			this.weaponGroupBox.Controls.Add(this.atkTextBox);
 			this.weaponGroupBox.Controls.Add(this.label11);
 			this.weaponGroupBox.Controls.Add(this.label20);
@@ -3192,15 +3192,15 @@ namespace Item_db_read
 			this.viewValueTextBox.Enter += new System.EventHandler(this.viewValueTextBox_Enter);
 			this.viewValueTextBox.Leave += new System.EventHandler(this.viewValueTextBox_Leave);
 			// 
-			// redineEnableTextBox
+			// refineEnableTextBox
 			// 
-			this.redineEnableTextBox.Location = new System.Drawing.Point(141, 90);
-			this.redineEnableTextBox.Name = "redineEnableTextBox";
-			this.redineEnableTextBox.Size = new System.Drawing.Size(53, 19);
-			this.redineEnableTextBox.TabIndex = 11;
-			this.redineEnableTextBox.TextChanged += new System.EventHandler(this.redineEnableTextBox_TextChanged);
-			this.redineEnableTextBox.Enter += new System.EventHandler(this.redineEnableTextBox_Enter);
-			this.redineEnableTextBox.Leave += new System.EventHandler(this.redineEnableTextBox_Leave);
+			this.refineEnableTextBox.Location = new System.Drawing.Point(141, 90);
+			this.refineEnableTextBox.Name = "refineEnableTextBox";
+			this.refineEnableTextBox.Size = new System.Drawing.Size(53, 19);
+			this.refineEnableTextBox.TabIndex = 11;
+			this.refineEnableTextBox.TextChanged += new System.EventHandler(this.refineEnableTextBox_TextChanged);
+			this.refineEnableTextBox.Enter += new System.EventHandler(this.refineEnableTextBox_Enter);
+			this.refineEnableTextBox.Leave += new System.EventHandler(this.refineEnableTextBox_Leave);
 			// 
 			// label20
 			// 
@@ -3331,13 +3331,13 @@ namespace Item_db_read
 			// 
 			this.equipPointGroupBox.Controls.Add(this.headTopCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.headMidCheckBox);
-			this.equipPointGroupBox.Controls.Add(this.allowCheckBox);
+			this.equipPointGroupBox.Controls.Add(this.arrowCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.headBottomCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.acceRightCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.rightHandCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.acceLeftCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.leftHandCheckBox);
-			this.equipPointGroupBox.Controls.Add(this.shooseCheckBox);
+			this.equipPointGroupBox.Controls.Add(this.shoesCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.armCheckBox);
 			this.equipPointGroupBox.Controls.Add(this.bodyCheckBox);
 			this.equipPointGroupBox.Location = new System.Drawing.Point(5, 363);
@@ -3347,18 +3347,18 @@ namespace Item_db_read
 			this.equipPointGroupBox.TabStop = false;
 			this.equipPointGroupBox.Text = "装備/装着箇所指定";
 			// 
-			// allowCheckBox
+			// arrowCheckBox
 			// 
-			this.allowCheckBox.AutoSize = true;
-			this.allowCheckBox.Location = new System.Drawing.Point(8, 105);
-			this.allowCheckBox.Name = "allowCheckBox";
-			this.allowCheckBox.Size = new System.Drawing.Size(36, 16);
-			this.allowCheckBox.TabIndex = 10;
-			this.allowCheckBox.Text = "矢";
-			this.allowCheckBox.UseVisualStyleBackColor = true;
-			this.allowCheckBox.CheckedChanged += new System.EventHandler(this.allowCheckBox_CheckedChanged);
-			this.allowCheckBox.Enter += new System.EventHandler(this.allowCheckBox_Enter);
-			this.allowCheckBox.Leave += new System.EventHandler(this.allowCheckBox_Leave);
+			this.arrowCheckBox.AutoSize = true;
+			this.arrowCheckBox.Location = new System.Drawing.Point(8, 105);
+			this.arrowCheckBox.Name = "arrowCheckBox";
+			this.arrowCheckBox.Size = new System.Drawing.Size(36, 16);
+			this.arrowCheckBox.TabIndex = 10;
+			this.arrowCheckBox.Text = "矢";
+			this.arrowCheckBox.UseVisualStyleBackColor = true;
+			this.arrowCheckBox.CheckedChanged += new System.EventHandler(this.arrowCheckBox_CheckedChanged);
+			this.arrowCheckBox.Enter += new System.EventHandler(this.arrowCheckBox_Enter);
+			this.arrowCheckBox.Leave += new System.EventHandler(this.arrowCheckBox_Leave);
 			// 
 			// acceRightCheckBox
 			// 
@@ -3386,18 +3386,18 @@ namespace Item_db_read
 			this.acceLeftCheckBox.Enter += new System.EventHandler(this.acceLeftCheckBox_Enter);
 			this.acceLeftCheckBox.Leave += new System.EventHandler(this.acceLeftCheckBox_Leave);
 			// 
-			// shooseCheckBox
+			// shoesCheckBox
 			// 
-			this.shooseCheckBox.AutoSize = true;
-			this.shooseCheckBox.Location = new System.Drawing.Point(139, 62);
-			this.shooseCheckBox.Name = "shooseCheckBox";
-			this.shooseCheckBox.Size = new System.Drawing.Size(36, 16);
-			this.shooseCheckBox.TabIndex = 7;
-			this.shooseCheckBox.Text = "足";
-			this.shooseCheckBox.UseVisualStyleBackColor = true;
-			this.shooseCheckBox.CheckedChanged += new System.EventHandler(this.shooseCheckBox_CheckedChanged);
-			this.shooseCheckBox.Enter += new System.EventHandler(this.shooseCheckBox_Enter);
-			this.shooseCheckBox.Leave += new System.EventHandler(this.shooseCheckBox_Leave);
+			this.shoesCheckBox.AutoSize = true;
+			this.shoesCheckBox.Location = new System.Drawing.Point(139, 62);
+			this.shoesCheckBox.Name = "shoesCheckBox";
+			this.shoesCheckBox.Size = new System.Drawing.Size(36, 16);
+			this.shoesCheckBox.TabIndex = 7;
+			this.shoesCheckBox.Text = "足";
+			this.shoesCheckBox.UseVisualStyleBackColor = true;
+			this.shoesCheckBox.CheckedChanged += new System.EventHandler(this.shoesCheckBox_CheckedChanged);
+			this.shoesCheckBox.Enter += new System.EventHandler(this.shoesCheckBox_Enter);
+			this.shoesCheckBox.Leave += new System.EventHandler(this.shoesCheckBox_Leave);
 			// 
 			// bodyCheckBox
 			// 

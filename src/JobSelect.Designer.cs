@@ -30,7 +30,7 @@ namespace Item_db_read
             this.hunterCheckBox = new System.Windows.Forms.CheckBox();
             this.priestCheckBox = new System.Windows.Forms.CheckBox();
             this.blackSmithCheckBox = new System.Windows.Forms.CheckBox();
-            this.assashinCheckBox = new System.Windows.Forms.CheckBox();
+            this.assassinCheckBox = new System.Windows.Forms.CheckBox();
             this.crusaderCheckBox = new System.Windows.Forms.CheckBox();
             this.sageCheckBox = new System.Windows.Forms.CheckBox();
             this.bardCheckBox = new System.Windows.Forms.CheckBox();
@@ -193,15 +193,15 @@ namespace Item_db_read
             this.blackSmithCheckBox.Text = "ブラックスミス";
             this.blackSmithCheckBox.UseVisualStyleBackColor = true;
             // 
-            // assashinCheckBox
+            // assassinCheckBox
             // 
-            this.assashinCheckBox.AutoSize = true;
-            this.assashinCheckBox.Location = new System.Drawing.Point(101, 155);
-            this.assashinCheckBox.Name = "assashinCheckBox";
-            this.assashinCheckBox.Size = new System.Drawing.Size(62, 16);
-            this.assashinCheckBox.TabIndex = 19;
-            this.assashinCheckBox.Text = "アサシン";
-            this.assashinCheckBox.UseVisualStyleBackColor = true;
+            this.assassinCheckBox.AutoSize = true;
+            this.assassinCheckBox.Location = new System.Drawing.Point(101, 155);
+            this.assassinCheckBox.Name = "assassinCheckBox";
+            this.assassinCheckBox.Size = new System.Drawing.Size(62, 16);
+            this.assassinCheckBox.TabIndex = 19;
+            this.assassinCheckBox.Text = "アサシン";
+            this.assassinCheckBox.UseVisualStyleBackColor = true;
             // 
             // crusaderCheckBox
             // 
@@ -398,7 +398,7 @@ namespace Item_db_read
             this.jobSelectGroupBox.Controls.Add(this.sageCheckBox);
             this.jobSelectGroupBox.Controls.Add(this.wizardCheckBox);
             this.jobSelectGroupBox.Controls.Add(this.hunterCheckBox);
-            this.jobSelectGroupBox.Controls.Add(this.assashinCheckBox);
+            this.jobSelectGroupBox.Controls.Add(this.assassinCheckBox);
             this.jobSelectGroupBox.Controls.Add(this.priestCheckBox);
             this.jobSelectGroupBox.Controls.Add(this.blackSmithCheckBox);
             this.jobSelectGroupBox.Location = new System.Drawing.Point(11, 143);
@@ -537,7 +537,7 @@ namespace Item_db_read
         private System.Windows.Forms.CheckBox hunterCheckBox;
         private System.Windows.Forms.CheckBox priestCheckBox;
         private System.Windows.Forms.CheckBox blackSmithCheckBox;
-        private System.Windows.Forms.CheckBox assashinCheckBox;
+        private System.Windows.Forms.CheckBox assassinCheckBox;
         private System.Windows.Forms.CheckBox crusaderCheckBox;
         private System.Windows.Forms.CheckBox sageCheckBox;
         private System.Windows.Forms.CheckBox bardCheckBox;

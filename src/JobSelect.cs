@@ -26,32 +26,32 @@ namespace Item_db_read
 
             // Every single-class checkbox shares one handler that rebuilds the whole value from
             // scratch, so the order of checking never matters.
-            noviceCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            swordManCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            magicianCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            archerCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            acolyteCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            merchantCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            thiefCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            knightCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            priestCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            wizardCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            blackSmithCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            hunterCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            assashinCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            crusaderCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            monkCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            sageCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            rogueCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            alchemCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            bardCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            dancerCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            superNoviceCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            taeKwonCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            starGladiatorCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            soulLinkerCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            gunslingerCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
-            ninjaCheckBox.CheckedChanged += new EventHandler(TextBox_Substition);
+            noviceCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            swordManCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            magicianCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            archerCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            acolyteCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            merchantCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            thiefCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            knightCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            priestCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            wizardCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            blackSmithCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            hunterCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            assassinCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            crusaderCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            monkCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            sageCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            rogueCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            alchemCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            bardCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            dancerCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            superNoviceCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            taeKwonCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            starGladiatorCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            soulLinkerCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            gunslingerCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
+            ninjaCheckBox.CheckedChanged += new EventHandler(TextBox_Substitution);
  
         }
 
@@ -65,13 +65,13 @@ namespace Item_db_read
             if (allJobCheckBox.Checked == true)
             {
 
-                // Clearing these boxes fires TextBox_Substition for each class that was checked,
+                // Clearing these boxes fires TextBox_Substitution for each class that was checked,
                 // and that handler can empty the result box, so the preset value has to be written
                 // after this line, never before.
                 firstJob_specialJobCheckBox.Checked = besidesNoviceCheckBox.Checked = firstJobAllCheckBox.Checked = secondJobAllCheckBox.Checked =secondJob_Kwonsung_CheckBox.Checked =  noviceCheckBox.Checked = swordManCheckBox.Checked = magicianCheckBox.Checked =
                 archerCheckBox.Checked = acolyteCheckBox.Checked = merchantCheckBox.Checked = thiefCheckBox.Checked =
                 knightCheckBox.Checked = priestCheckBox.Checked = wizardCheckBox.Checked = blackSmithCheckBox.Checked =
-                hunterCheckBox.Checked = assashinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
+                hunterCheckBox.Checked = assassinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
                 sageCheckBox.Checked = rogueCheckBox.Checked = alchemCheckBox.Checked = bardCheckBox.Checked =
                 dancerCheckBox.Checked = superNoviceCheckBox.Checked = taeKwonCheckBox.Checked = starGladiatorCheckBox.Checked =
                 soulLinkerCheckBox.Checked = gunslingerCheckBox.Checked = ninjaCheckBox.Checked =  false;
@@ -99,7 +99,7 @@ namespace Item_db_read
                 firstJob_specialJobCheckBox.Checked = besidesNoviceCheckBox.Checked = allJobCheckBox.Checked = secondJobAllCheckBox.Checked =secondJob_Kwonsung_CheckBox.Checked =  noviceCheckBox.Checked = swordManCheckBox.Checked = magicianCheckBox.Checked =
                 archerCheckBox.Checked = acolyteCheckBox.Checked = merchantCheckBox.Checked = thiefCheckBox.Checked =
                 knightCheckBox.Checked = priestCheckBox.Checked = wizardCheckBox.Checked = blackSmithCheckBox.Checked =
-                hunterCheckBox.Checked = assashinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
+                hunterCheckBox.Checked = assassinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
                 sageCheckBox.Checked = rogueCheckBox.Checked = alchemCheckBox.Checked = bardCheckBox.Checked =
                 dancerCheckBox.Checked = superNoviceCheckBox.Checked = taeKwonCheckBox.Checked = starGladiatorCheckBox.Checked =
                 soulLinkerCheckBox.Checked = gunslingerCheckBox.Checked = ninjaCheckBox.Checked =  false;
@@ -124,7 +124,7 @@ namespace Item_db_read
                 firstJob_specialJobCheckBox.Checked = besidesNoviceCheckBox.Checked = allJobCheckBox.Checked = firstJobAllCheckBox.Checked =secondJob_Kwonsung_CheckBox.Checked =  noviceCheckBox.Checked = swordManCheckBox.Checked = magicianCheckBox.Checked =
                 archerCheckBox.Checked = acolyteCheckBox.Checked = merchantCheckBox.Checked = thiefCheckBox.Checked =
                 knightCheckBox.Checked = priestCheckBox.Checked = wizardCheckBox.Checked = blackSmithCheckBox.Checked =
-                hunterCheckBox.Checked = assashinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
+                hunterCheckBox.Checked = assassinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
                 sageCheckBox.Checked = rogueCheckBox.Checked = alchemCheckBox.Checked = bardCheckBox.Checked =
                 dancerCheckBox.Checked = superNoviceCheckBox.Checked = taeKwonCheckBox.Checked = starGladiatorCheckBox.Checked =
                 soulLinkerCheckBox.Checked = gunslingerCheckBox.Checked = ninjaCheckBox.Checked =  false;
@@ -147,7 +147,7 @@ namespace Item_db_read
         /// 2097152, 4194304 and 67108864 belong to no checkbox here; those of the opened value are
         /// kept in the sum as they were.
         /// </summary>
-        void TextBox_Substition(object sender, EventArgs e)
+        void TextBox_Substitution(object sender, EventArgs e)
         {
             int calculationResultInteger = noBoxBits;
 
@@ -177,7 +177,7 @@ namespace Item_db_read
                 calculationResultInteger += 256;
             if (blackSmithCheckBox.Checked == true)
                 calculationResultInteger += 1024;
-            if (assashinCheckBox.Checked == true)
+            if (assassinCheckBox.Checked == true)
                 calculationResultInteger += 4096;
             if (crusaderCheckBox.Checked == true)
                 calculationResultInteger += 16384;
@@ -225,7 +225,7 @@ namespace Item_db_read
                 firstJob_specialJobCheckBox.Checked = secondJobAllCheckBox.Checked = allJobCheckBox.Checked = firstJobAllCheckBox.Checked = secondJob_Kwonsung_CheckBox.Checked=noviceCheckBox.Checked = swordManCheckBox.Checked = magicianCheckBox.Checked =
                 archerCheckBox.Checked = acolyteCheckBox.Checked = merchantCheckBox.Checked = thiefCheckBox.Checked =
                 knightCheckBox.Checked = priestCheckBox.Checked = wizardCheckBox.Checked = blackSmithCheckBox.Checked =
-                hunterCheckBox.Checked = assashinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
+                hunterCheckBox.Checked = assassinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
                 sageCheckBox.Checked = rogueCheckBox.Checked = alchemCheckBox.Checked = bardCheckBox.Checked =
                 dancerCheckBox.Checked = superNoviceCheckBox.Checked = taeKwonCheckBox.Checked = starGladiatorCheckBox.Checked =
                 soulLinkerCheckBox.Checked = gunslingerCheckBox.Checked = ninjaCheckBox.Checked = false;
@@ -440,7 +440,7 @@ namespace Item_db_read
 
                         bookMark -= 4096;
 
-                        assashinCheckBox.Checked = true;
+                        assassinCheckBox.Checked = true;
                     }
 
                     if (bookMark >= 2048)
@@ -572,7 +572,7 @@ namespace Item_db_read
                 secondJobAllCheckBox.Checked = firstJob_specialJobCheckBox.Checked = besidesNoviceCheckBox.Checked = allJobCheckBox.Checked = firstJobAllCheckBox.Checked = noviceCheckBox.Checked = swordManCheckBox.Checked = magicianCheckBox.Checked =
                 archerCheckBox.Checked = acolyteCheckBox.Checked = merchantCheckBox.Checked = thiefCheckBox.Checked =
                 knightCheckBox.Checked = priestCheckBox.Checked = wizardCheckBox.Checked = blackSmithCheckBox.Checked =
-                hunterCheckBox.Checked = assashinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
+                hunterCheckBox.Checked = assassinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
                 sageCheckBox.Checked = rogueCheckBox.Checked = alchemCheckBox.Checked = bardCheckBox.Checked =
                 dancerCheckBox.Checked = superNoviceCheckBox.Checked = taeKwonCheckBox.Checked = starGladiatorCheckBox.Checked =
                 soulLinkerCheckBox.Checked = gunslingerCheckBox.Checked = ninjaCheckBox.Checked = false;
@@ -596,7 +596,7 @@ namespace Item_db_read
                 secondJobAllCheckBox.Checked = secondJob_Kwonsung_CheckBox.Checked = besidesNoviceCheckBox.Checked = allJobCheckBox.Checked = firstJobAllCheckBox.Checked = noviceCheckBox.Checked = swordManCheckBox.Checked = magicianCheckBox.Checked =
                 archerCheckBox.Checked = acolyteCheckBox.Checked = merchantCheckBox.Checked = thiefCheckBox.Checked =
                 knightCheckBox.Checked = priestCheckBox.Checked = wizardCheckBox.Checked = blackSmithCheckBox.Checked =
-                hunterCheckBox.Checked = assashinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
+                hunterCheckBox.Checked = assassinCheckBox.Checked = crusaderCheckBox.Checked = monkCheckBox.Checked =
                 sageCheckBox.Checked = rogueCheckBox.Checked = alchemCheckBox.Checked = bardCheckBox.Checked =
                 dancerCheckBox.Checked = superNoviceCheckBox.Checked = taeKwonCheckBox.Checked = starGladiatorCheckBox.Checked =
                 soulLinkerCheckBox.Checked = gunslingerCheckBox.Checked = ninjaCheckBox.Checked = false;

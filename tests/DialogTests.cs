@@ -241,7 +241,7 @@ namespace Item_db_read.Tests
                 editor.Find<Button>("itemdb2SettingButton").PerformClick();
                 Assert.Equal(knife2, shown);
                 Assert.Equal(Ui.Potion, started);
-                editor.Click("itemdb2txtSabeOnlyToolStripMenuItem");
+                editor.Click("itemdb2txtSaveOnlyToolStripMenuItem");
                 Assert.Equal(new[] { Ui.Orange, knife2.Replace(",500,", ",700,"), Ui.Potion }, Ui.Read(path2));
                 Assert.Equal(new[] { Ui.Potion, Ui.Knife }, Ui.Read(path));
                 Assert.Equal(new[] { Ui.Potion, Ui.Knife }, editor.Rows());
@@ -270,7 +270,7 @@ namespace Item_db_read.Tests
                 editor.Select(0);
                 editor.Find<Button>("itemdb2SettingButton").PerformClick();
                 Assert.Equal("値を入力してください: 値が入力されていません！", dialogs.Seen[3]);
-                editor.Click("itemdb2txtSabeOnlyToolStripMenuItem");
+                editor.Click("itemdb2txtSaveOnlyToolStripMenuItem");
                 Assert.Equal(new[] { Ui.Knife }, Ui.Read(path2));
             });
         }

@@ -77,7 +77,7 @@ namespace Item_db_read.Tests
                 Ui.Field<StringCollection>(editor.Form, "itemdb2Collection").CopyTo(lines, 0);
                 Assert.Equal(new[] { Ui.Knife, Ui.Orange }, lines);
                 Assert.True(editor.Find<Button>("itemdb2SettingButton").Enabled);
-                Assert.True(editor.MenuItem("itemdb2txtSabeOnlyToolStripMenuItem").Enabled);
+                Assert.True(editor.MenuItem("itemdb2txtSaveOnlyToolStripMenuItem").Enabled);
                 dialogs.Answer(Ui.Write(dir, "other_db2.txt", Ui.Potion));
                 editor.Click("openItemdb2ToolStripMenuItem");
                 Assert.Equal(new[] { Ui.Potion }, Ui.Field<StringCollection>(editor.Form, "itemdb2Collection").Cast<string>());
@@ -138,11 +138,11 @@ namespace Item_db_read.Tests
                 editor.Click("openItemdb2ToolStripMenuItem");
                 editor.Click("lastAddLineMenuItem");
                 Ui.Write(dir, "item_db2.txt", "on disk");
-                editor.Click("itemdbtxtSabeOnlyToolStripMenuItem");
+                editor.Click("itemdbtxtSaveOnlyToolStripMenuItem");
                 Assert.Equal(new[] { Ui.Potion, "" }, Ui.Read(path));
                 Assert.Equal(new[] { "on disk" }, Ui.Read(path2));
                 Ui.Write(dir, "item_db.txt", "on disk");
-                editor.Click("itemdb2txtSabeOnlyToolStripMenuItem");
+                editor.Click("itemdb2txtSaveOnlyToolStripMenuItem");
                 Assert.Equal(new[] { Ui.Orange }, Ui.Read(path2));
                 Assert.Equal(new[] { "on disk" }, Ui.Read(path));
             });
@@ -295,7 +295,7 @@ namespace Item_db_read.Tests
                 editor.Select(0);
                 Assert.Equal("10:(矢・弾丸・クナイ)", editor.Find<ComboBox>("typeSelectComboBox").Text);
                 Assert.Equal("男用", editor.Find<ComboBox>("genderComboBox").Text);
-                Assert.Equal(new[] { "headTopCheckBox", "allowCheckBox", "rightHandCheckBox" }, editor.TickedLocations());
+                Assert.Equal(new[] { "headTopCheckBox", "arrowCheckBox", "rightHandCheckBox" }, editor.TickedLocations());
                 Assert.Equal("{ bonus bAgi,2; }", editor.Find<TextBox>("equipTextBox").Text);
                 Ui.Focus(editor.Find<TextBox>("eNameTextBox"));
                 Assert.Equal(arrow, editor.Row(0));
@@ -326,7 +326,7 @@ namespace Item_db_read.Tests
                 arm.Checked = false;
                 Assert.Equal(Ui.Knife, editor.Row(0));
                 editor.Select(0);
-                CheckBox shoes = editor.Find<CheckBox>("shooseCheckBox");
+                CheckBox shoes = editor.Find<CheckBox>("shoesCheckBox");
                 Ui.Focus(shoes);
                 shoes.Checked = true;
                 Assert.Equal(Ui.Knife.Replace(",16514,2,2,", ",16514,2,66,"), editor.Row(0));
@@ -406,10 +406,10 @@ namespace Item_db_read.Tests
                 editor.Open(dialogs, Ui.Write(dir, "item_db.txt", "1201,", Ui.Potion));
                 Clipboard.SetText("Knife");
                 editor.Select(0);
-                editor.Click("pastContextToolStripMenuItem");
+                editor.Click("pasteContextToolStripMenuItem");
                 Assert.Equal("1201,Knife", editor.Row(0));
                 editor.Select(1);
-                editor.Click("repastToolStripMenuItem");
+                editor.Click("repasteToolStripMenuItem");
                 Assert.Equal("Knife", editor.Row(1));
             });
         }
@@ -466,7 +466,7 @@ namespace Item_db_read.Tests
                     Assert.Equal(new[] { Ui.Potion }, next.Rows());
                     Assert.Contains(path, next.Form.Text);
                     Assert.True(next.Find<Button>("itemdb2SettingButton").Enabled);
-                    next.Click("itemdb2txtSabeOnlyToolStripMenuItem");
+                    next.Click("itemdb2txtSaveOnlyToolStripMenuItem");
                     Assert.Equal(new[] { Ui.Orange }, Ui.Read(path2));
 
                     Ui.Write(Application.StartupPath, "item_db_set.ini", "autoread=False", "path=" + path, "itemdb2AutoRead=False", "itemdb2FilePath=" + path2);
