@@ -603,9 +603,8 @@ namespace Item_db_read
                 jobSelectGroupBox.Enabled = false;
 
                 // 830472319 = 127 (Novice through Thief) + 8388608 (Super Novice) + 16777216 (Tae
-                // Kwon) + 268435456 (Gunslinger) + 536870912 (Ninja) + 16777216 + 134217728 is not
-                // part of it; the value is checked against JobSelect_Load's exact-match list, so
-                // both places must change together.
+                // Kwon) + 268435456 (Gunslinger) + 536870912 (Ninja). The value is checked against
+                // JobSelect_Load's exact-match list, so both places must change together.
                 calculationResultTextBox.Text = "830472319";
             }
             else
