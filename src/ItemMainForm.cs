@@ -535,7 +535,7 @@ namespace Item_db_read
 					equipEnableLvTextBox.Text = arr[15];
 					viewValueTextBox.Text = arr[16];
 					refineEnableTextBox.Text = arr[17];
-					if(itemdbListBox.SelectedItem.ToString().Split('{').Length >= 2 && itemdbListBox.SelectedItem.ToString().IndexOf(",{") != -1) {
+					if(itemdbListBox.SelectedItem.ToString().IndexOf(",{") != -1) {
 						//使用スクリプトの動作部分
 						int MgStart = itemdbListBox.SelectedItem.ToString().IndexOf(",{");
 						StringBuilder sb = new StringBuilder(itemdbListBox.SelectedItem.ToString().Substring(MgStart));
